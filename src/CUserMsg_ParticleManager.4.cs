@@ -1,0 +1,785 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+#region Messages
+public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CUserMsg_ParticleManager> {
+  /// <summary>Nested types declared in this message.</summary>
+  public static partial class Types {
+    public sealed partial class ParticleFreezeTransitionOverride : pb::IMessage<ParticleFreezeTransitionOverride>
+        , pb::IBufferMessage
+    {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 13: {
+          FreezeTransitionOverride = input.ReadFloat();
+          break;
+        }
+        }
+        }
+      }
+      #endif
+
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      private static readonly pb::MessageParser<ParticleFreezeTransitionOverride> _parser = new pb::MessageParser<ParticleFreezeTransitionOverride>(() => new ParticleFreezeTransitionOverride());
+      private static readonly float FreezeTransitionOverrideDefaultValue = 0F;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public sealed partial class FreezeParticleInvolving : pb::IMessage<FreezeParticleInvolving>
+        , pb::IBufferMessage
+    {
+      private pb::UnknownFieldSet _unknownFields;
+      private int _hasBits0;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<FreezeParticleInvolving> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[ParticleSkipToTimeFieldNumber]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public FreezeParticleInvolving() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public FreezeParticleInvolving(FreezeParticleInvolving other) : this() {
+        _hasBits0 = other._hasBits0;
+        setFrozen_ = other.setFrozen_;
+        transitionDuration_ = other.transitionDuration_;
+        entityHandle_ = other.entityHandle_;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public FreezeParticleInvolving Clone() {
+        return new FreezeParticleInvolving(this);
+      }
+
+      /// <summary>Field number for the "set_frozen" field.</summary>
+      public const int SetFrozenFieldNumber = 1;
+      private bool setFrozen_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool SetFrozen {
+        get { if ((_hasBits0 & 1) != 0) { return setFrozen_; } else { return SetFrozenDefaultValue; } }
+        set {
+          _hasBits0 |= 1;
+          setFrozen_ = value;
+        }
+      }
+      /// <summary>Gets whether the "set_frozen" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasSetFrozen {
+        get { return (_hasBits0 & 1) != 0; }
+      }
+      /// <summary>Clears the value of the "set_frozen" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearSetFrozen() {
+        _hasBits0 &= ~1;
+      }
+
+      /// <summary>Field number for the "transition_duration" field.</summary>
+      public const int TransitionDurationFieldNumber = 2;
+      private float transitionDuration_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public float TransitionDuration {
+        get { if ((_hasBits0 & 2) != 0) { return transitionDuration_; } else { return TransitionDurationDefaultValue; } }
+        set {
+          _hasBits0 |= 2;
+          transitionDuration_ = value;
+        }
+      }
+      /// <summary>Gets whether the "transition_duration" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasTransitionDuration {
+        get { return (_hasBits0 & 2) != 0; }
+      }
+      /// <summary>Clears the value of the "transition_duration" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearTransitionDuration() {
+        _hasBits0 &= ~2;
+      }
+
+      /// <summary>Field number for the "entity_handle" field.</summary>
+      public const int EntityHandleFieldNumber = 3;
+      private uint entityHandle_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint EntityHandle {
+        get { if ((_hasBits0 & 4) != 0) { return entityHandle_; } else { return EntityHandleDefaultValue; } }
+        set {
+          _hasBits0 |= 4;
+          entityHandle_ = value;
+        }
+      }
+      /// <summary>Gets whether the "entity_handle" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasEntityHandle {
+        get { return (_hasBits0 & 4) != 0; }
+      }
+      /// <summary>Clears the value of the "entity_handle" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearEntityHandle() {
+        _hasBits0 &= ~4;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as FreezeParticleInvolving);
+      }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(FreezeParticleInvolving other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (SetFrozen != other.SetFrozen) return false;
+        if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(TransitionDuration, other.TransitionDuration)) return false;
+        if (EntityHandle != other.EntityHandle) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasSetFrozen) hash ^= SetFrozen.GetHashCode();
+        if (HasTransitionDuration) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(TransitionDuration);
+        if (HasEntityHandle) hash ^= EntityHandle.GetHashCode();
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        output.WriteRawMessage(this);
+      }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (HasSetFrozen) {
+          output.WriteRawTag(8);
+          output.WriteBool(SetFrozen);
+        }
+        if (HasTransitionDuration) {
+          output.WriteRawTag(21);
+          output.WriteFloat(TransitionDuration);
+        }
+        if (HasEntityHandle) {
+          output.WriteRawTag(24);
+          output.WriteUInt32(EntityHandle);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (HasSetFrozen) {
+          size += 1 + 1;
+        }
+        if (HasTransitionDuration) {
+          size += 1 + 4;
+        }
+        if (HasEntityHandle) {
+          size += 1 + pb::CodedOutputStream.ComputeUInt32Size(EntityHandle);
+        }
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(FreezeParticleInvolving other) {
+        if (other == null) {
+          return;
+        }
+        if (other.HasSetFrozen) {
+          SetFrozen = other.SetFrozen;
+        }
+        if (other.HasTransitionDuration) {
+          TransitionDuration = other.TransitionDuration;
+        }
+        if (other.HasEntityHandle) {
+          EntityHandle = other.EntityHandle;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        input.ReadRawMessage(this);
+      }
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          SetFrozen = input.ReadBool();
+          break;
+        }
+        case 21: {
+          TransitionDuration = input.ReadFloat();
+          break;
+        }
+        case 24: {
+          EntityHandle = input.ReadUInt32();
+          break;
+        }
+        }
+        }
+      }
+      #endif
+
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      private static readonly pb::MessageParser<FreezeParticleInvolving> _parser = new pb::MessageParser<FreezeParticleInvolving>(() => new FreezeParticleInvolving());
+      private static readonly bool SetFrozenDefaultValue = false;
+      private static readonly float TransitionDurationDefaultValue = 0F;
+      private static readonly uint EntityHandleDefaultValue = 16777215;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public sealed partial class AddModellistOverrideElement : pb::IMessage<AddModellistOverrideElement>
+        , pb::IBufferMessage
+    {
+      private pb::UnknownFieldSet _unknownFields;
+      private int _hasBits0;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<AddModellistOverrideElement> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[ParticleCanFreezeFieldNumber]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public AddModellistOverrideElement() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public AddModellistOverrideElement(AddModellistOverrideElement other) : this() {
+        _hasBits0 = other._hasBits0;
+        modelName_ = other.modelName_;
+        spawnProbability_ = other.spawnProbability_;
+        groupid_ = other.groupid_;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public AddModellistOverrideElement Clone() {
+        return new AddModellistOverrideElement(this);
+      }
+
+      /// <summary>Field number for the "model_name" field.</summary>
+      public const int ModelNameFieldNumber = 1;
+      private string modelName_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public string ModelName {
+        get { return modelName_ ?? ModelNameDefaultValue; }
+        set {
+          modelName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+      }
+      /// <summary>Gets whether the "model_name" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasModelName {
+        get { return modelName_ != null; }
+      }
+      /// <summary>Clears the value of the "model_name" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearModelName() {
+        modelName_ = null;
+      }
+
+      /// <summary>Field number for the "spawn_probability" field.</summary>
+      public const int SpawnProbabilityFieldNumber = 2;
+      private float spawnProbability_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public float SpawnProbability {
+        get { if ((_hasBits0 & 1) != 0) { return spawnProbability_; } else { return SpawnProbabilityDefaultValue; } }
+        set {
+          _hasBits0 |= 1;
+          spawnProbability_ = value;
+        }
+      }
+      /// <summary>Gets whether the "spawn_probability" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasSpawnProbability {
+        get { return (_hasBits0 & 1) != 0; }
+      }
+      /// <summary>Clears the value of the "spawn_probability" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearSpawnProbability() {
+        _hasBits0 &= ~1;
+      }
+
+      /// <summary>Field number for the "groupid" field.</summary>
+      public const int GroupidFieldNumber = 3;
+      private uint groupid_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint Groupid {
+        get { if ((_hasBits0 & 2) != 0) { return groupid_; } else { return GroupidDefaultValue; } }
+        set {
+          _hasBits0 |= 2;
+          groupid_ = value;
+        }
+      }
+      /// <summary>Gets whether the "groupid" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasGroupid {
+        get { return (_hasBits0 & 2) != 0; }
+      }
+      /// <summary>Clears the value of the "groupid" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearGroupid() {
+        _hasBits0 &= ~2;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as AddModellistOverrideElement);
+      }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(AddModellistOverrideElement other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (ModelName != other.ModelName) return false;
+        if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(SpawnProbability, other.SpawnProbability)) return false;
+        if (Groupid != other.Groupid) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasModelName) hash ^= ModelName.GetHashCode();
+        if (HasSpawnProbability) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(SpawnProbability);
+        if (HasGroupid) hash ^= Groupid.GetHashCode();
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        output.WriteRawMessage(this);
+      }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (HasModelName) {
+          output.WriteRawTag(10);
+          output.WriteString(ModelName);
+        }
+        if (HasSpawnProbability) {
+          output.WriteRawTag(21);
+          output.WriteFloat(SpawnProbability);
+        }
+        if (HasGroupid) {
+          output.WriteRawTag(24);
+          output.WriteUInt32(Groupid);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (HasModelName) {
+          size += 1 + pb::CodedOutputStream.ComputeStringSize(ModelName);
+        }
+        if (HasSpawnProbability) {
+          size += 1 + 4;
+        }
+        if (HasGroupid) {
+          size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Groupid);
+        }
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(AddModellistOverrideElement other) {
+        if (other == null) {
+          return;
+        }
+        if (other.HasModelName) {
+          ModelName = other.ModelName;
+        }
+        if (other.HasSpawnProbability) {
+          SpawnProbability = other.SpawnProbability;
+        }
+        if (other.HasGroupid) {
+          Groupid = other.Groupid;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        input.ReadRawMessage(this);
+      }
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          ModelName = input.ReadString();
+          break;
+        }
+        case 21: {
+          SpawnProbability = input.ReadFloat();
+          break;
+        }
+        case 24: {
+          Groupid = input.ReadUInt32();
+          break;
+        }
+        }
+        }
+      }
+      #endif
+
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      private static readonly pb::MessageParser<AddModellistOverrideElement> _parser = new pb::MessageParser<AddModellistOverrideElement>(() => new AddModellistOverrideElement());
+      private static readonly string ModelNameDefaultValue = "";
+      private static readonly float SpawnProbabilityDefaultValue = 0F;
+      private static readonly uint GroupidDefaultValue = 0;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public sealed partial class ClearModellistOverride : pb::IMessage<ClearModellistOverride>
+        , pb::IBufferMessage
+    {
+      private pb::UnknownFieldSet _unknownFields;
+      private int _hasBits0;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<ClearModellistOverride> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[SetNamedValueContextFieldNumber]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public ClearModellistOverride() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public ClearModellistOverride(ClearModellistOverride other) : this() {
+        _hasBits0 = other._hasBits0;
+        groupid_ = other.groupid_;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public ClearModellistOverride Clone() {
+        return new ClearModellistOverride(this);
+      }
+
+      /// <summary>Field number for the "groupid" field.</summary>
+      public const int GroupidFieldNumber = 1;
+      private uint groupid_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint Groupid {
+        get { if ((_hasBits0 & 1) != 0) { return groupid_; } else { return GroupidDefaultValue; } }
+        set {
+          _hasBits0 |= 1;
+          groupid_ = value;
+        }
+      }
+      /// <summary>Gets whether the "groupid" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasGroupid {
+        get { return (_hasBits0 & 1) != 0; }
+      }
+      /// <summary>Clears the value of the "groupid" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearGroupid() {
+        _hasBits0 &= ~1;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as ClearModellistOverride);
+      }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(ClearModellistOverride other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (Groupid != other.Groupid) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasGroupid) hash ^= Groupid.GetHashCode();
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        output.WriteRawMessage(this);
+      }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (HasGroupid) {
+          output.WriteRawTag(8);
+          output.WriteUInt32(Groupid);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (HasGroupid) {
+          size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Groupid);
+        }
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(ClearModellistOverride other) {
+        if (other == null) {
+          return;
+        }
+        if (other.HasGroupid) {
+          Groupid = other.Groupid;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        input.ReadRawMessage(this);
+      }
+    }
+  }
+}
+#endregion
+
+#endregion Designer generated code
