@@ -1,6 +1,4 @@
 using Sharp.Shared.Attributes;
-using Sharp.Shared.CStrike;
-using Sharp.Shared.Definition;
 
 namespace Sharp.Shared.GameEntities;
 
