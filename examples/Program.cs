@@ -1,6 +1,7 @@
 // The host's part: registers its own ILoadable components, loads and shuts them down, and
 // writes, reads and prints protocol messages.
 using System;
+using Google.Protobuf;
 using Microsoft.Extensions.DependencyInjection;
 using Sharp.Shared.Abstractions;
 
@@ -10,6 +11,16 @@ services.AddSingleton<ILoadable>(new Component("second"));
 using var provider = services.BuildServiceProvider();
 provider.LoadAllLoadable();
 provider.ShutdownAllLoadable();
+
+Show(new CNETMsg_Tick { Tick = 64, HostComputationtime = 1200 });
+
+// Writes the message, reads it back with its own parser and prints the JSON.
+static void Show<T>(T message) where T : IMessage<T>, new()
+{
+    var bytes = message.ToByteArray();
+    var back = new MessageParser<T>(() => new T()).ParseFrom(bytes);
+    Console.WriteLine($"{typeof(T).Name} ({bytes.Length} bytes): {back}");
+}
 
 sealed class Component(string name) : ILoadable
 {

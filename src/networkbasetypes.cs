@@ -43,7 +43,7 @@ public sealed partial class CNETMsg_SpawnGroup_Unload : pb::IMessage<CNETMsg_Spa
   public static pbr::MessageDescriptor Descriptor {
     // The index picks this message out of the file descriptor's message list, so it has to follow
     // the declaration order in the schema.
-    get { return global::Sharp.Shared.GameEvents.NetworkbasetypesReflection.Descriptor.MessageTypes[20]; }
+    get { return global::NetworkbasetypesReflection.Descriptor.MessageTypes[20]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -342,7 +342,7 @@ public sealed partial class CNETMsg_SpawnGroup_LoadCompleted : pb::IMessage<CNET
   public static pbr::MessageDescriptor Descriptor {
     // Index 21 is the next message after the one at 20 in the same file descriptor; it shifts if
     // messages are inserted before it in the schema.
-    get { return global::Sharp.Shared.GameEvents.NetworkbasetypesReflection.Descriptor.MessageTypes[21]; }
+    get { return global::NetworkbasetypesReflection.Descriptor.MessageTypes[21]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

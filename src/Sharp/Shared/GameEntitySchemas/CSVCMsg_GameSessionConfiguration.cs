@@ -1,4 +1,4 @@
-namespace Sharp.Shared.GameEntitySchemas;
+using System;
 
 public sealed class CSVCMsg_GameSessionConfiguration : Google.Protobuf.IMessage<CSVCMsg_GameSessionConfiguration>, Google.Protobuf.IMessage, IEquatable<CSVCMsg_GameSessionConfiguration>, Google.Protobuf.IDeepCloneable<CSVCMsg_GameSessionConfiguration>, Google.Protobuf.IBufferMessage
 {

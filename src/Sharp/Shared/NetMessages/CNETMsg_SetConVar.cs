@@ -5,8 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Sharp.Shared.NetMessages
-{
 
 	/// <summary>
 	/// Wire message wrapping one optional CMsg_CVars block of console variables to set.
@@ -24,7 +22,7 @@ namespace Sharp.Shared.NetMessages
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
 		public static pbr::MessageDescriptor Descriptor {
-			get { return global::Sharp.Shared.NetMessages.NetworkbasetypesReflection.Descriptor.MessageTypes[13]; }
+			get { return global::NetworkbasetypesReflection.Descriptor.MessageTypes[13]; }
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -57,10 +55,10 @@ namespace Sharp.Shared.NetMessages
 		/// <summary>
 		/// Presence of this field is the reference being non-null; there is no presence bit.
 		/// </summary>
-		private global::Sharp.Shared.NetMessages.CMsg_CVars convars_;
+		private global::CMsg_CVars convars_;
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-		public global::Sharp.Shared.NetMessages.CMsg_CVars Convars {
+		public global::CMsg_CVars Convars {
 			get { return convars_; }
 			set {
 				// Assigning null clears the field, after which it is neither written nor counted
@@ -150,7 +148,7 @@ namespace Sharp.Shared.NetMessages
 			// an empty target first when needed.
 			if (other.convars_ != null) {
 				if (convars_ == null) {
-					Convars = new global::Sharp.Shared.NetMessages.CMsg_CVars();
+					Convars = new global::CMsg_CVars();
 				}
 				Convars.MergeFrom(other.Convars);
 			}
@@ -176,7 +174,7 @@ namespace Sharp.Shared.NetMessages
 						// Repeated occurrences of field 1 on the wire merge into the same instance
 						// instead of replacing it.
 						if (convars_ == null) {
-							Convars = new global::Sharp.Shared.NetMessages.CMsg_CVars();
+							Convars = new global::CMsg_CVars();
 						}
 						input.ReadMessage(Convars);
 						break;
@@ -185,4 +183,3 @@ namespace Sharp.Shared.NetMessages
 			}
 		}
 	}
-}

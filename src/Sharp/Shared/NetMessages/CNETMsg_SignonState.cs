@@ -5,8 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Sharp.Shared.NetMessages
-{
 
 	/// <summary>
 	/// Wire message reporting sign-on progress: state, session number, player count, player IDs,
@@ -30,7 +28,7 @@ namespace Sharp.Shared.NetMessages
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
 		public static pbr::MessageDescriptor Descriptor {
-			get { return global::Sharp.Shared.NetMessages.NetworkbasetypesReflection.Descriptor.MessageTypes[14]; }
+			get { return global::NetworkbasetypesReflection.Descriptor.MessageTypes[14]; }
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -68,12 +66,12 @@ namespace Sharp.Shared.NetMessages
 
 		/// <summary>Field number for the "signon_state" field.</summary>
 		public const int SignonStateFieldNumber = 1;
-		private static readonly global::Sharp.Shared.NetMessages.SignonState_t SignonStateDefaultValue = global::Sharp.Shared.NetMessages.SignonState_t.SignonstateNone;
+		private static readonly global::SignonState_t SignonStateDefaultValue = global::SignonState_t.SignonstateNone;
 
-		private global::Sharp.Shared.NetMessages.SignonState_t signonState_;
+		private global::SignonState_t signonState_;
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-		public global::Sharp.Shared.NetMessages.SignonState_t SignonState {
+		public global::SignonState_t SignonState {
 			// When unset, SignonStateNone is returned rather than whatever value is stored.
 			get { if ((_hasBits0 & 1) != 0) { return signonState_; } else { return SignonStateDefaultValue; } }
 			set {
@@ -399,7 +397,7 @@ namespace Sharp.Shared.NetMessages
 					case 8: {
 						// The raw integer is cast without checking, so values outside the enum's
 						// named members are kept as they are.
-						SignonState = (global::Sharp.Shared.NetMessages.SignonState_t) input.ReadEnum();
+						SignonState = (global::SignonState_t) input.ReadEnum();
 						break;
 					}
 					case 16: {
@@ -427,4 +425,3 @@ namespace Sharp.Shared.NetMessages
 			}
 		}
 	}
-}

@@ -5,8 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Sharp.Shared.NetMessages
-{
 
 	/// <summary>
 	/// Wire message carrying a console command string and a prediction sync counter; both fields
@@ -30,7 +28,7 @@ namespace Sharp.Shared.NetMessages
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
 		public static pbr::MessageDescriptor Descriptor {
-			get { return global::Sharp.Shared.NetMessages.NetworkbasetypesReflection.Descriptor.MessageTypes[12]; }
+			get { return global::NetworkbasetypesReflection.Descriptor.MessageTypes[12]; }
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -258,4 +256,3 @@ namespace Sharp.Shared.NetMessages
 			}
 		}
 	}
-}
