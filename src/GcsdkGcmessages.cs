@@ -26,7 +26,7 @@ public sealed partial class CWorkshop_SetItemPaymentRules_Response : pb::IMessag
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::GameCoordinator.GcsdkGcmessagesReflection.Descriptor.MessageTypes[28]; }
+    get { return global::GcsdkGcmessagesReflection.Descriptor.MessageTypes[28]; }
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -154,7 +154,7 @@ public sealed partial class CGameServers_AggregationQuery_Request : pb::IMessage
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::GameCoordinator.GcsdkGcmessagesReflection.Descriptor.MessageTypes[29]; }
+    get { return global::GcsdkGcmessagesReflection.Descriptor.MessageTypes[29]; }
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

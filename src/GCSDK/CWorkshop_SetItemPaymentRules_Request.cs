@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace GCSDK {
 
 #region Messages
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -34,7 +33,7 @@ public sealed partial class CWorkshop_SetItemPaymentRules_Request : pb::IMessage
     public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position in the generated file descriptor; reordering
       // messages in the schema without regenerating would point reflection at the wrong type.
-      get { return global::GCSDK.GcsdkGcmessagesReflection.Descriptor.MessageTypes[27]; }
+      get { return global::GcsdkGcmessagesReflection.Descriptor.MessageTypes[27]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -149,25 +148,25 @@ public sealed partial class CWorkshop_SetItemPaymentRules_Request : pb::IMessage
 
     /// <summary>Field number for the "associated_workshop_files" field.</summary>
     public const int AssociatedWorkshopFilesFieldNumber = 3;
-    private static readonly pb::FieldCodec<global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.WorkshopItemPaymentRule> _repeated_associatedWorkshopFiles_codec
-        = pb::FieldCodec.ForMessage(26, global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.WorkshopItemPaymentRule.Parser);
-    private readonly pbc::RepeatedField<global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.WorkshopItemPaymentRule> associatedWorkshopFiles_ = new pbc::RepeatedField<global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.WorkshopItemPaymentRule>();
+    private static readonly pb::FieldCodec<global::CWorkshop_SetItemPaymentRules_Request.Types.WorkshopItemPaymentRule> _repeated_associatedWorkshopFiles_codec
+        = pb::FieldCodec.ForMessage(26, global::CWorkshop_SetItemPaymentRules_Request.Types.WorkshopItemPaymentRule.Parser);
+    private readonly pbc::RepeatedField<global::CWorkshop_SetItemPaymentRules_Request.Types.WorkshopItemPaymentRule> associatedWorkshopFiles_ = new pbc::RepeatedField<global::CWorkshop_SetItemPaymentRules_Request.Types.WorkshopItemPaymentRule>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.WorkshopItemPaymentRule> AssociatedWorkshopFiles {
+    public pbc::RepeatedField<global::CWorkshop_SetItemPaymentRules_Request.Types.WorkshopItemPaymentRule> AssociatedWorkshopFiles {
       get { return associatedWorkshopFiles_; }
     }
 
     /// <summary>Field number for the "partner_accounts" field.</summary>
     public const int PartnerAccountsFieldNumber = 4;
-    private static readonly pb::FieldCodec<global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.PartnerItemPaymentRule> _repeated_partnerAccounts_codec
-        = pb::FieldCodec.ForMessage(34, global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.PartnerItemPaymentRule.Parser);
-    private readonly pbc::RepeatedField<global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.PartnerItemPaymentRule> partnerAccounts_ = new pbc::RepeatedField<global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.PartnerItemPaymentRule>();
+    private static readonly pb::FieldCodec<global::CWorkshop_SetItemPaymentRules_Request.Types.PartnerItemPaymentRule> _repeated_partnerAccounts_codec
+        = pb::FieldCodec.ForMessage(34, global::CWorkshop_SetItemPaymentRules_Request.Types.PartnerItemPaymentRule.Parser);
+    private readonly pbc::RepeatedField<global::CWorkshop_SetItemPaymentRules_Request.Types.PartnerItemPaymentRule> partnerAccounts_ = new pbc::RepeatedField<global::CWorkshop_SetItemPaymentRules_Request.Types.PartnerItemPaymentRule>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.PartnerItemPaymentRule> PartnerAccounts {
+    public pbc::RepeatedField<global::CWorkshop_SetItemPaymentRules_Request.Types.PartnerItemPaymentRule> PartnerAccounts {
       get { return partnerAccounts_; }
     }
 
@@ -233,11 +232,11 @@ public sealed partial class CWorkshop_SetItemPaymentRules_Request : pb::IMessage
 
     /// <summary>Field number for the "associated_workshop_file_for_direct_payments" field.</summary>
     public const int AssociatedWorkshopFileForDirectPaymentsFieldNumber = 7;
-    private global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.WorkshopDirectPaymentRule associatedWorkshopFileForDirectPayments_;
+    private global::CWorkshop_SetItemPaymentRules_Request.Types.WorkshopDirectPaymentRule associatedWorkshopFileForDirectPayments_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.WorkshopDirectPaymentRule AssociatedWorkshopFileForDirectPayments {
+    public global::CWorkshop_SetItemPaymentRules_Request.Types.WorkshopDirectPaymentRule AssociatedWorkshopFileForDirectPayments {
       // Null means field 7 is absent. Assigning null removes it, and nothing is written for it on
       // serialization.
       get { return associatedWorkshopFileForDirectPayments_; }
@@ -427,7 +426,7 @@ public sealed partial class CWorkshop_SetItemPaymentRules_Request : pb::IMessage
         if (associatedWorkshopFileForDirectPayments_ == null) {
           // Created on demand so merging into a request without a direct-payment rule does not
           // dereference null.
-          AssociatedWorkshopFileForDirectPayments = new global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.WorkshopDirectPaymentRule();
+          AssociatedWorkshopFileForDirectPayments = new global::CWorkshop_SetItemPaymentRules_Request.Types.WorkshopDirectPaymentRule();
         }
         AssociatedWorkshopFileForDirectPayments.MergeFrom(other.AssociatedWorkshopFileForDirectPayments);
       }
@@ -491,7 +490,7 @@ public sealed partial class CWorkshop_SetItemPaymentRules_Request : pb::IMessage
             // A second field-7 record merges into the rule read earlier instead of replacing it,
             // matching MergeFrom(other).
             if (associatedWorkshopFileForDirectPayments_ == null) {
-              AssociatedWorkshopFileForDirectPayments = new global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Types.WorkshopDirectPaymentRule();
+              AssociatedWorkshopFileForDirectPayments = new global::CWorkshop_SetItemPaymentRules_Request.Types.WorkshopDirectPaymentRule();
             }
             // ReadMessage reads the length prefix and limits parsing of the nested rule to that
             // many bytes.
@@ -537,7 +536,7 @@ public sealed partial class CWorkshop_SetItemPaymentRules_Request : pb::IMessage
         public static pbr::MessageDescriptor Descriptor {
           // NestedTypes order follows declaration order in the schema: 0 is
           // WorkshopItemPaymentRule, 1 is WorkshopDirectPaymentRule, 2 is PartnerItemPaymentRule.
-          get { return global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Descriptor.NestedTypes[0]; }
+          get { return global::CWorkshop_SetItemPaymentRules_Request.Descriptor.NestedTypes[0]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -914,7 +913,7 @@ public sealed partial class CWorkshop_SetItemPaymentRules_Request : pb::IMessage
         public static pbr::MessageDescriptor Descriptor {
           // Index 1 among the request's nested types; it must stay in step with declaration order
           // in the schema.
-          get { return global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Descriptor.NestedTypes[1]; }
+          get { return global::CWorkshop_SetItemPaymentRules_Request.Descriptor.NestedTypes[1]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1170,7 +1169,7 @@ public sealed partial class CWorkshop_SetItemPaymentRules_Request : pb::IMessage
         public static pbr::MessageDescriptor Descriptor {
           // Index 2 among the request's nested types; it must stay in step with declaration order
           // in the schema.
-          get { return global::GCSDK.CWorkshop_SetItemPaymentRules_Request.Descriptor.NestedTypes[2]; }
+          get { return global::CWorkshop_SetItemPaymentRules_Request.Descriptor.NestedTypes[2]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1458,6 +1457,5 @@ public sealed partial class CWorkshop_SetItemPaymentRules_Request : pb::IMessage
   }
 #endregion
 
-}
 
 #endregion Designer generated code

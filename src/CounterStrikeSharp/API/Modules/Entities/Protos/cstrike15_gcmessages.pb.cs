@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace CounterStrikeSharp.API.Modules.Entities.Protos {
 
   #region Messages
   public sealed class CMsgServerHello : pb::IMessage<CMsgServerHello>
@@ -27,7 +26,7 @@ namespace CounterStrikeSharp.API.Modules.Entities.Protos {
       // The descriptor is looked up by position in the reflection file's message list, so index 21
       // must match this message's place there; reordering messages in the schema without
       // regenerating returns the wrong descriptor.
-      get { return global::CounterStrikeSharp.API.Modules.Entities.Protos.GcsdkGcmessagesReflection.Descriptor.MessageTypes[21]; }
+      get { return global::GcsdkGcmessagesReflection.Descriptor.MessageTypes[21]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -88,10 +87,10 @@ namespace CounterStrikeSharp.API.Modules.Entities.Protos {
     }
 
     public const int SocacheHaveVersionsFieldNumber = 2;
-    private static readonly pb::FieldCodec<global::CounterStrikeSharp.API.Modules.Entities.Protos.CMsgSOCacheHaveVersion> _repeated_socacheHaveVersions_codec
-        = pb::FieldCodec.ForMessage(18, global::CounterStrikeSharp.API.Modules.Entities.Protos.CMsgSOCacheHaveVersion.Parser);
-    private readonly pbc::RepeatedField<global::CounterStrikeSharp.API.Modules.Entities.Protos.CMsgSOCacheHaveVersion> socacheHaveVersions_ = new pbc::RepeatedField<global::CounterStrikeSharp.API.Modules.Entities.Protos.CMsgSOCacheHaveVersion>();
-    public pbc::RepeatedField<global::CounterStrikeSharp.API.Modules.Entities.Protos.CMsgSOCacheHaveVersion> SocacheHaveVersions {
+    private static readonly pb::FieldCodec<global::CMsgSOCacheHaveVersion> _repeated_socacheHaveVersions_codec
+        = pb::FieldCodec.ForMessage(18, global::CMsgSOCacheHaveVersion.Parser);
+    private readonly pbc::RepeatedField<global::CMsgSOCacheHaveVersion> socacheHaveVersions_ = new pbc::RepeatedField<global::CMsgSOCacheHaveVersion>();
+    public pbc::RepeatedField<global::CMsgSOCacheHaveVersion> SocacheHaveVersions {
       get { return socacheHaveVersions_; }
     }
 
@@ -444,5 +443,4 @@ namespace CounterStrikeSharp.API.Modules.Entities.Protos {
   }
 
   #endregion
-}
 #endregion Designer generated code

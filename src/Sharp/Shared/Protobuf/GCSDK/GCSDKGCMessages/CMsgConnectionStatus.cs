@@ -1,8 +1,6 @@
 using pb = global::Google.Protobuf;
 using st = global::System;
-using gcsdkgm = global::Sharp.Shared.Protobuf.GCSDK.GCSDKGCMessages;
 
-namespace Sharp.Shared.Protobuf.GCSDK.GCSDKGCMessages {
 	public sealed class CMsgConnectionStatus: global::Google.Protobuf.IMessage<CMsgConnectionStatus>, global::Google.Protobuf.IMessage, st::IEquatable<CMsgConnectionStatus>, global::Google.Protobuf.IDeepCloneable<CMsgConnectionStatus>, global::Google.Protobuf.IBufferMessage {
 		private global::Google.Protobuf.UnknownFieldSet _unknownFields;
 		/// <summary>
@@ -14,7 +12,7 @@ namespace Sharp.Shared.Protobuf.GCSDK.GCSDKGCMessages {
 		private int _hasBits0;
 		/// <summary>Field number for the "status" field.</summary>
 		public const int StatusFieldNumber = 1;
-		private gcsdkgm::GCConnectionStatus status_;
+		private global::GCConnectionStatus status_;
 		
 		/// <summary>Field number for the "client_session_need" field.</summary>
 		public const int ClientSessionNeedFieldNumber = 2;
@@ -86,7 +84,7 @@ namespace Sharp.Shared.Protobuf.GCSDK.GCSDKGCMessages {
 
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public gcsdkgm::GCConnectionStatus Status {
+		public global::GCConnectionStatus Status {
 			get {
 				// A cleared or never-set field reports the declared default, not whatever is left
 				// in status_, so the backing field may hold a stale value after ClearStatus.
@@ -414,7 +412,7 @@ namespace Sharp.Shared.Protobuf.GCSDK.GCSDKGCMessages {
 					if (tag == 8) {
 						// The raw enum number is cast without a range check, so a value outside
 						// the known members is kept as that number and written back unchanged.
-						Status = (gcsdkgm::GCConnectionStatus) input.ReadEnum();
+						Status = (global::GCConnectionStatus) input.ReadEnum();
 						continue;
 					}
 					if (tag == 16) {
@@ -453,7 +451,7 @@ namespace Sharp.Shared.Protobuf.GCSDK.GCSDKGCMessages {
 		/// The default for status is an enum member, not zero, so an unset Status reads as
 		/// HaveSession.
 		/// </summary>
-		private static readonly gcsdkgm::GCConnectionStatus StatusDefaultValue = gcsdkgm::GCConnectionStatus.HaveSession;
+		private static readonly global::GCConnectionStatus StatusDefaultValue = global::GCConnectionStatus.HaveSession;
 		private static readonly uint ClientSessionNeedDefaultValue = 0;
 		private static readonly int QueuePositionDefaultValue = 0;
 		private static readonly int QueueSizeDefaultValue = 0;
@@ -462,4 +460,3 @@ namespace Sharp.Shared.Protobuf.GCSDK.GCSDKGCMessages {
 
 		#pragma warning restore 0414, 1591, 8981
 	}
-}
