@@ -13,6 +13,7 @@ provider.LoadAllLoadable();
 provider.ShutdownAllLoadable();
 
 Show(new CNETMsg_Tick { Tick = 64, HostComputationtime = 1200 });
+Show(new CMsgProtoBufHeader { ClientSteamId = 76561197960265728, SourceAppId = 730, Eresult = 1 });
 
 // Writes the message, reads it back with its own parser and prints the JSON.
 static void Show<T>(T message) where T : IMessage<T>, new()
