@@ -38,7 +38,7 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
   public static pbr::MessageDescriptor Descriptor {
     // The index 2 is this message's position among the message types of the file descriptor.
     // Reordering the messages in the schema changes that index.
-    get { return global::CounterStrikeSharp.API.Generated.CsUsercmdReflection.Descriptor.MessageTypes[2]; }
+    get { return global::CsUsercmdReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -90,11 +90,11 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
 
   /// <summary>Field number for the "view_angles" field.</summary>
   public const int ViewAnglesFieldNumber = 2;
-  private global::CounterStrikeSharp.API.Generated.CMsgQAngle viewAngles_;
+  private global::CMsgQAngle viewAngles_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc only generates null suppressions for nullable types")]
-  public global::CounterStrikeSharp.API.Generated.CMsgQAngle ViewAngles {
+  public global::CMsgQAngle ViewAngles {
     get { return viewAngles_; }
     set {
       viewAngles_ = value;
@@ -227,11 +227,11 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
 
   /// <summary>Field number for the "cl_interp" field.</summary>
   public const int ClInterpFieldNumber = 12;
-  private global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB_CL clInterp_;
+  private global::CSGOInterpolationInfoPB_CL clInterp_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc only generates null suppressions for nullable types")]
-  public global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB_CL ClInterp {
+  public global::CSGOInterpolationInfoPB_CL ClInterp {
     get { return clInterp_; }
     set {
       clInterp_ = value;
@@ -240,11 +240,11 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
 
   /// <summary>Field number for the "sv_interp0" field.</summary>
   public const int SvInterp0FieldNumber = 13;
-  private global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB svInterp0_;
+  private global::CSGOInterpolationInfoPB svInterp0_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc only generates null suppressions for nullable types")]
-  public global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB SvInterp0 {
+  public global::CSGOInterpolationInfoPB SvInterp0 {
     get { return svInterp0_; }
     set {
       svInterp0_ = value;
@@ -253,11 +253,11 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
 
   /// <summary>Field number for the "sv_interp1" field.</summary>
   public const int SvInterp1FieldNumber = 14;
-  private global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB svInterp1_;
+  private global::CSGOInterpolationInfoPB svInterp1_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc only generates null suppressions for nullable types")]
-  public global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB SvInterp1 {
+  public global::CSGOInterpolationInfoPB SvInterp1 {
     get { return svInterp1_; }
     set {
       svInterp1_ = value;
@@ -266,11 +266,11 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
 
   /// <summary>Field number for the "player_interp" field.</summary>
   public const int PlayerInterpFieldNumber = 15;
-  private global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB playerInterp_;
+  private global::CSGOInterpolationInfoPB playerInterp_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc only generates null suppressions for nullable types")]
-  public global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB PlayerInterp {
+  public global::CSGOInterpolationInfoPB PlayerInterp {
     get { return playerInterp_; }
     set {
       playerInterp_ = value;
@@ -346,14 +346,14 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
 
   /// <summary>Field number for the "shoot_position" field.</summary>
   public const int ShootPositionFieldNumber = 66;
-  private global::CounterStrikeSharp.API.Generated.CMsgVector shootPosition_;
+  private global::CMsgVector shootPosition_;
   /// <summary>
   ///Position of the shoot event in **world space**
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc only generates null suppressions for nullable types")]
-  public global::CounterStrikeSharp.API.Generated.CMsgVector ShootPosition {
+  public global::CMsgVector ShootPosition {
     get { return shootPosition_; }
     set {
       shootPosition_ = value;
@@ -362,14 +362,14 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
 
   /// <summary>Field number for the "target_head_pos_check" field.</summary>
   public const int TargetHeadPosCheckFieldNumber = 67;
-  private global::CounterStrikeSharp.API.Generated.CMsgVector targetHeadPosCheck_;
+  private global::CMsgVector targetHeadPosCheck_;
   /// <summary>
   ///Position of the players head on the local client's end when the move was confirmed by the server
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc only generates null suppressions for nullable types")]
-  public global::CounterStrikeSharp.API.Generated.CMsgVector TargetHeadPosCheck {
+  public global::CMsgVector TargetHeadPosCheck {
     get { return targetHeadPosCheck_; }
     set {
       targetHeadPosCheck_ = value;
@@ -378,14 +378,14 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
 
   /// <summary>Field number for the "target_abs_pos_check" field.</summary>
   public const int TargetAbsPosCheckFieldNumber = 68;
-  private global::CounterStrikeSharp.API.Generated.CMsgVector targetAbsPosCheck_;
+  private global::CMsgVector targetAbsPosCheck_;
   /// <summary>
   ///Absolute position of the player on the local client's end when the move was confirmed by the server
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc only generates null suppressions for nullable types")]
-  public global::CounterStrikeSharp.API.Generated.CMsgVector TargetAbsPosCheck {
+  public global::CMsgVector TargetAbsPosCheck {
     get { return targetAbsPosCheck_; }
     set {
       targetAbsPosCheck_ = value;
@@ -394,14 +394,14 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
 
   /// <summary>Field number for the "target_abs_ang_check" field.</summary>
   public const int TargetAbsAngCheckFieldNumber = 69;
-  private global::CounterStrikeSharp.API.Generated.CMsgQAngle targetAbsAngCheck_;
+  private global::CMsgQAngle targetAbsAngCheck_;
   /// <summary>
   ///Absolute Angles of the player on the local client's end when the move was confirmed by the server
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc only generates null suppressions for nullable types")]
-  public global::CounterStrikeSharp.API.Generated.CMsgQAngle TargetAbsAngCheck {
+  public global::CMsgQAngle TargetAbsAngCheck {
     get { return targetAbsAngCheck_; }
     set {
       targetAbsAngCheck_ = value;
@@ -655,7 +655,7 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
     // kept.
     if (other.viewAngles_ != null) {
       if (viewAngles_ == null) {
-        ViewAngles = new global::CounterStrikeSharp.API.Generated.CMsgQAngle();
+        ViewAngles = new global::CMsgQAngle();
       }
       ViewAngles.MergeFrom(other.ViewAngles);
     }
@@ -675,25 +675,25 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
     }
     if (other.clInterp_ != null) {
       if (clInterp_ == null) {
-        ClInterp = new global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB_CL();
+        ClInterp = new global::CSGOInterpolationInfoPB_CL();
       }
       ClInterp.MergeFrom(other.ClInterp);
     }
     if (other.svInterp0_ != null) {
       if (svInterp0_ == null) {
-        SvInterp0 = new global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB();
+        SvInterp0 = new global::CSGOInterpolationInfoPB();
       }
       SvInterp0.MergeFrom(other.SvInterp0);
     }
     if (other.svInterp1_ != null) {
       if (svInterp1_ == null) {
-        SvInterp1 = new global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB();
+        SvInterp1 = new global::CSGOInterpolationInfoPB();
       }
       SvInterp1.MergeFrom(other.SvInterp1);
     }
     if (other.playerInterp_ != null) {
       if (playerInterp_ == null) {
-        PlayerInterp = new global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB();
+        PlayerInterp = new global::CSGOInterpolationInfoPB();
       }
       PlayerInterp.MergeFrom(other.PlayerInterp);
     }
@@ -705,25 +705,25 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
     }
     if (other.shootPosition_ != null) {
       if (shootPosition_ == null) {
-        ShootPosition = new global::CounterStrikeSharp.API.Generated.CMsgVector();
+        ShootPosition = new global::CMsgVector();
       }
       ShootPosition.MergeFrom(other.ShootPosition);
     }
     if (other.targetHeadPosCheck_ != null) {
       if (targetHeadPosCheck_ == null) {
-        TargetHeadPosCheck = new global::CounterStrikeSharp.API.Generated.CMsgVector();
+        TargetHeadPosCheck = new global::CMsgVector();
       }
       TargetHeadPosCheck.MergeFrom(other.TargetHeadPosCheck);
     }
     if (other.targetAbsPosCheck_ != null) {
       if (targetAbsPosCheck_ == null) {
-        TargetAbsPosCheck = new global::CounterStrikeSharp.API.Generated.CMsgVector();
+        TargetAbsPosCheck = new global::CMsgVector();
       }
       TargetAbsPosCheck.MergeFrom(other.TargetAbsPosCheck);
     }
     if (other.targetAbsAngCheck_ != null) {
       if (targetAbsAngCheck_ == null) {
-        TargetAbsAngCheck = new global::CounterStrikeSharp.API.Generated.CMsgQAngle();
+        TargetAbsAngCheck = new global::CMsgQAngle();
       }
       TargetAbsAngCheck.MergeFrom(other.TargetAbsAngCheck);
     }
@@ -755,7 +755,7 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
         // follows the protobuf rule that later copies of a submessage are merged.
         case 18: {
           if (viewAngles_ == null) {
-            ViewAngles = new global::CounterStrikeSharp.API.Generated.CMsgQAngle();
+            ViewAngles = new global::CMsgQAngle();
           }
           input.ReadMessage(ViewAngles);
           break;
@@ -779,28 +779,28 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
         }
         case 98: {
           if (clInterp_ == null) {
-            ClInterp = new global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB_CL();
+            ClInterp = new global::CSGOInterpolationInfoPB_CL();
           }
           input.ReadMessage(ClInterp);
           break;
         }
         case 106: {
           if (svInterp0_ == null) {
-            SvInterp0 = new global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB();
+            SvInterp0 = new global::CSGOInterpolationInfoPB();
           }
           input.ReadMessage(SvInterp0);
           break;
         }
         case 114: {
           if (svInterp1_ == null) {
-            SvInterp1 = new global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB();
+            SvInterp1 = new global::CSGOInterpolationInfoPB();
           }
           input.ReadMessage(SvInterp1);
           break;
         }
         case 122: {
           if (playerInterp_ == null) {
-            PlayerInterp = new global::CounterStrikeSharp.API.Generated.CSGOInterpolationInfoPB();
+            PlayerInterp = new global::CSGOInterpolationInfoPB();
           }
           input.ReadMessage(PlayerInterp);
           break;
@@ -818,28 +818,28 @@ public sealed class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntry
         // Case 530 is (66 << 3) | 2. The cases from 530 to 554 step by 8 for fields 66 to 69.
         case 530: {
           if (shootPosition_ == null) {
-            ShootPosition = new global::CounterStrikeSharp.API.Generated.CMsgVector();
+            ShootPosition = new global::CMsgVector();
           }
           input.ReadMessage(ShootPosition);
           break;
         }
         case 538: {
           if (targetHeadPosCheck_ == null) {
-            TargetHeadPosCheck = new global::CounterStrikeSharp.API.Generated.CMsgVector();
+            TargetHeadPosCheck = new global::CMsgVector();
           }
           input.ReadMessage(TargetHeadPosCheck);
           break;
         }
         case 546: {
           if (targetAbsPosCheck_ == null) {
-            TargetAbsPosCheck = new global::CounterStrikeSharp.API.Generated.CMsgVector();
+            TargetAbsPosCheck = new global::CMsgVector();
           }
           input.ReadMessage(TargetAbsPosCheck);
           break;
         }
         case 554: {
           if (targetAbsAngCheck_ == null) {
-            TargetAbsAngCheck = new global::CounterStrikeSharp.API.Generated.CMsgQAngle();
+            TargetAbsAngCheck = new global::CMsgQAngle();
           }
           input.ReadMessage(TargetAbsAngCheck);
           break;

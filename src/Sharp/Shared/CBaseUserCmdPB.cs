@@ -2,8 +2,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Sharp.Shared
-{
     
     #region Messages
 
@@ -24,7 +22,7 @@ namespace Sharp.Shared
             // Index 3 selects this type among the top-level messages of the usercmd file
             // descriptor, counted in their declaration order in that file. Reordering the messages
             // there moves this index.
-            get { return global::Sharp.Shared.UsercmdReflection.Descriptor.MessageTypes[3]; }
+            get { return global::UsercmdReflection.Descriptor.MessageTypes[3]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -197,11 +195,11 @@ namespace Sharp.Shared
 
         /// <summary>Field number for the "buttons_pb" field.</summary>
         public const int ButtonsPbFieldNumber = 3;
-        private global::Sharp.Shared.CInButtonStatePB buttonsPb_;
+        private global::CInButtonStatePB buttonsPb_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Sharp.Shared.CInButtonStatePB ButtonsPb {
+        public global::CInButtonStatePB ButtonsPb {
           get { return buttonsPb_; }
           set {
             // Null is allowed and means absent. Nothing is written for it, and it compares unequal
@@ -212,11 +210,11 @@ namespace Sharp.Shared
 
         /// <summary>Field number for the "viewangles" field.</summary>
         public const int ViewanglesFieldNumber = 4;
-        private global::Sharp.Shared.CMsgQAngle viewangles_;
+        private global::CMsgQAngle viewangles_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Sharp.Shared.CMsgQAngle Viewangles {
+        public global::CMsgQAngle Viewangles {
           get { return viewangles_; }
           set {
             viewangles_ = value;
@@ -501,13 +499,13 @@ namespace Sharp.Shared
 
         /// <summary>Field number for the "subtick_moves" field.</summary>
         public const int SubtickMovesFieldNumber = 18;
-        private static readonly pb::FieldCodec<global::Sharp.Shared.CSubtickMoveStep> _repeated_subtickMoves_codec
-            = pb::FieldCodec.ForMessage(146, global::Sharp.Shared.CSubtickMoveStep.Parser);
-        private readonly pbc::RepeatedField<global::Sharp.Shared.CSubtickMoveStep> subtickMoves_ = new pbc::RepeatedField<global::Sharp.Shared.CSubtickMoveStep>();
+        private static readonly pb::FieldCodec<global::CSubtickMoveStep> _repeated_subtickMoves_codec
+            = pb::FieldCodec.ForMessage(146, global::CSubtickMoveStep.Parser);
+        private readonly pbc::RepeatedField<global::CSubtickMoveStep> subtickMoves_ = new pbc::RepeatedField<global::CSubtickMoveStep>();
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public pbc::RepeatedField<global::Sharp.Shared.CSubtickMoveStep> SubtickMoves {
+        public pbc::RepeatedField<global::CSubtickMoveStep> SubtickMoves {
           // There is no setter: the list is fixed per instance and never null, so change it
           // through its contents.
           get { return subtickMoves_; }
@@ -609,11 +607,11 @@ namespace Sharp.Shared
 
         /// <summary>Field number for the "execution_notes" field.</summary>
         public const int ExecutionNotesFieldNumber = 22;
-        private global::Sharp.Shared.CBaseUserCmdExecutionNotes executionNotes_;
+        private global::CBaseUserCmdExecutionNotes executionNotes_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Sharp.Shared.CBaseUserCmdExecutionNotes ExecutionNotes {
+        public global::CBaseUserCmdExecutionNotes ExecutionNotes {
           get { return executionNotes_; }
           set {
             executionNotes_ = value;
@@ -907,7 +905,7 @@ namespace Sharp.Shared
           }
           if (other.buttonsPb_ != null) {
             if (buttonsPb_ == null) {
-              ButtonsPb = new global::Sharp.Shared.CInButtonStatePB();
+              ButtonsPb = new global::CInButtonStatePB();
             }
             // Sub-messages merge field by field instead of being replaced. An empty instance is
             // created first so the merge has a target.
@@ -915,7 +913,7 @@ namespace Sharp.Shared
           }
           if (other.viewangles_ != null) {
             if (viewangles_ == null) {
-              Viewangles = new global::Sharp.Shared.CMsgQAngle();
+              Viewangles = new global::CMsgQAngle();
             }
             Viewangles.MergeFrom(other.Viewangles);
           }
@@ -961,7 +959,7 @@ namespace Sharp.Shared
           }
           if (other.executionNotes_ != null) {
             if (executionNotes_ == null) {
-              ExecutionNotes = new global::Sharp.Shared.CBaseUserCmdExecutionNotes();
+              ExecutionNotes = new global::CBaseUserCmdExecutionNotes();
             }
             ExecutionNotes.MergeFrom(other.ExecutionNotes);
           }
@@ -1003,14 +1001,14 @@ namespace Sharp.Shared
                 // A second occurrence of a message field merges into the instance already there
                 // rather than replacing it.
                 if (buttonsPb_ == null) {
-                  ButtonsPb = new global::Sharp.Shared.CInButtonStatePB();
+                  ButtonsPb = new global::CInButtonStatePB();
                 }
                 input.ReadMessage(ButtonsPb);
                 break;
               }
               case 34: {
                 if (viewangles_ == null) {
-                  Viewangles = new global::Sharp.Shared.CMsgQAngle();
+                  Viewangles = new global::CMsgQAngle();
                 }
                 input.ReadMessage(Viewangles);
                 break;
@@ -1077,7 +1075,7 @@ namespace Sharp.Shared
               }
               case 178: {
                 if (executionNotes_ == null) {
-                  ExecutionNotes = new global::Sharp.Shared.CBaseUserCmdExecutionNotes();
+                  ExecutionNotes = new global::CBaseUserCmdExecutionNotes();
                 }
                 input.ReadMessage(ExecutionNotes);
                 break;
@@ -1089,4 +1087,3 @@ namespace Sharp.Shared
     }
 
     #endregion
-}

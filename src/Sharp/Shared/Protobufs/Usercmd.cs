@@ -3,7 +3,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace Sharp.Shared.Protobufs;
 
 #pragma warning disable 1591, 0612, 3021
 
