@@ -13,6 +13,7 @@ provider.LoadAllLoadable();
 provider.ShutdownAllLoadable();
 
 Show(new CNETMsg_Tick { Tick = 64, HostComputationtime = 1200 });
+Show(new CBaseUserCmdPB { ClientTick = 64, SubtickMoves = { new CSubtickMoveStep { Button = 1, Pressed = true, When = 0.25f }, new CSubtickMoveStep { Button = 1, Pressed = false, When = 0.75f } } });
 
 // Writes the message, reads it back with its own parser and prints the JSON.
 static void Show<T>(T message) where T : IMessage<T>, new()
