@@ -2,10 +2,9 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
-namespace Sharp.Shared;
 
 /// <summary>Holder for message CMsgTEDust</summary>
-public sealed class CMsgTEDust : IMessage<CMsgTEDust> {
+public sealed class CMsgTEDust : IMessage<CMsgTEDust>, IBufferMessage {
 	private static readonly MessageParser<CMsgTEDust> _parser = new(() => new CMsgTEDust());
 	private UnknownFieldSet _unknownFields;
 	private int _hasBits0;

@@ -1,10 +1,9 @@
 using Google.Protobuf;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
-namespace Sharp.Shared;
 
 /// <summary>Holder for message CMsgTELargeFunnel</summary>
-public sealed class CMsgTELargeFunnel : IMessage<CMsgTELargeFunnel> {
+public sealed class CMsgTELargeFunnel : IMessage<CMsgTELargeFunnel>, IBufferMessage {
 	private static readonly MessageParser<CMsgTELargeFunnel> _parser = new(() => new CMsgTELargeFunnel());
 	private UnknownFieldSet _unknownFields;
 	private int _hasBits0;

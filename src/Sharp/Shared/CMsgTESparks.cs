@@ -1,10 +1,9 @@
 using Google.Protobuf;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
-namespace Sharp.Shared;
 
 /// <summary>Holder for message CMsgTESparks</summary>
-public sealed class CMsgTESparks : IMessage<CMsgTESparks> {
+public sealed class CMsgTESparks : IMessage<CMsgTESparks>, IBufferMessage {
 	private static readonly MessageParser<CMsgTESparks> _parser = new(() => new CMsgTESparks());
 	private UnknownFieldSet _unknownFields;
 	private int _hasBits0;
