@@ -1,9 +1,11 @@
-// The host's part: registers its own ILoadable components, loads and shuts them down, and
-// writes, reads and prints protocol messages.
+// The host's part: registers its own ILoadable components, loads and shuts them down,
+// writes, reads and prints protocol messages, and reads a game event through the SourceSdk stand-in.
 using System;
 using Google.Protobuf;
 using Microsoft.Extensions.DependencyInjection;
 using Sharp.Shared.Abstractions;
+using Sharp.Shared.GameEvents;
+using SourceSdk;
 
 var services = new ServiceCollection();
 services.AddSingleton<ILoadable>(new Component("first"));
@@ -13,6 +15,19 @@ provider.LoadAllLoadable();
 provider.ShutdownAllLoadable();
 
 Show(new CNETMsg_Tick { Tick = 64, HostComputationtime = 1200 });
+Show(new CMsgTEFireBullets { WeaponId = 7, Seed = 42, Inaccuracy = 0.5f, Origin = new CMsgVector { X = 1, Y = 2, Z = 3 } });
+
+// The host sets up its game-event system, then a shoot-position event is read through it.
+CSource2GameEvents.Shared = new CSource2GameEvents(new CGameEventSystem());
+var shootEvent = new CMsgSource1LegacyGameEvent { EventName = "player_shoot_position" };
+shootEvent.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 4, ValShort = 3 });
+shootEvent.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 3, ValLong = 6400 });
+foreach (var offset in new[] { 12f, -1.5f, 0.25f })
+    shootEvent.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 2, ValFloat = offset });
+var shootKeys = new CSharpGameEventDescriptor("player_userid", "game_tick", "eyeFwdOffset", "eyeLeftOffset", "eyeDownOffset");
+using (var shoot = ShootPositionEvent.Get(shootKeys, new CNetMessage(shootEvent)))
+    Console.WriteLine($"ShootPositionEvent: controller {shoot.ControllerIndex}, tick {shoot.GameTick}, "
+        + $"eye offsets forward {shoot.EyeForwardOffset}, left {shoot.EyeLeftOffset}, down {shoot.EyeDownOffset}");
 
 // Writes the message, reads it back with its own parser and prints the JSON.
 static void Show<T>(T message) where T : IMessage<T>, new()
