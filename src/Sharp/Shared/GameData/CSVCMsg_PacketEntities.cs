@@ -7,7 +7,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Sharp.Shared.GameData;
 
 #region Messages
 [global::System.Diagnostics.DebuggerNonUserCode]
@@ -26,7 +25,7 @@ public sealed class CSVCMsg_PacketEntities : pb::IMessage<CSVCMsg_PacketEntities
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor => global::Sharp.Shared.GameData.NetmessagesReflection.Descriptor.MessageTypes[32];
+    public static pbr::MessageDescriptor Descriptor => global::NetmessagesReflection.Descriptor.MessageTypes[32];
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -416,12 +415,12 @@ public sealed class CSVCMsg_PacketEntities : pb::IMessage<CSVCMsg_PacketEntities
 
     /// <summary>Field number for the "alternate_baselines" field.</summary>
     public const int AlternateBaselinesFieldNumber = 15;
-    private static readonly pb::FieldCodec<global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.alternate_baseline_t> _repeated_alternateBaselines_codec
-        = pb::FieldCodec.ForMessage(122, global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.alternate_baseline_t.Parser);
-    private readonly pbc::RepeatedField<global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.alternate_baseline_t> alternateBaselines_ = new pbc::RepeatedField<global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.alternate_baseline_t>();
+    private static readonly pb::FieldCodec<global::CSVCMsg_PacketEntities.Types.alternate_baseline_t> _repeated_alternateBaselines_codec
+        = pb::FieldCodec.ForMessage(122, global::CSVCMsg_PacketEntities.Types.alternate_baseline_t.Parser);
+    private readonly pbc::RepeatedField<global::CSVCMsg_PacketEntities.Types.alternate_baseline_t> alternateBaselines_ = new pbc::RepeatedField<global::CSVCMsg_PacketEntities.Types.alternate_baseline_t>();
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.alternate_baseline_t> AlternateBaselines => alternateBaselines_;
+    public pbc::RepeatedField<global::CSVCMsg_PacketEntities.Types.alternate_baseline_t> AlternateBaselines => alternateBaselines_;
 
     /// <summary>Field number for the "has_pvs_vis_bits_deprecated" field.</summary>
     public const int HasPvsVisBitsDeprecatedFieldNumber = 16;
@@ -459,10 +458,10 @@ public sealed class CSVCMsg_PacketEntities : pb::IMessage<CSVCMsg_PacketEntities
 
     /// <summary>Field number for the "non_transmitted_entities" field.</summary>
     public const int NonTransmittedEntitiesFieldNumber = 19;
-    private global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.non_transmitted_entities_t nonTransmittedEntities_;
+    private global::CSVCMsg_PacketEntities.Types.non_transmitted_entities_t nonTransmittedEntities_;
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.non_transmitted_entities_t NonTransmittedEntities
+    public global::CSVCMsg_PacketEntities.Types.non_transmitted_entities_t NonTransmittedEntities
     {
         get => nonTransmittedEntities_;
         set => nonTransmittedEntities_ = value;
@@ -520,10 +519,10 @@ public sealed class CSVCMsg_PacketEntities : pb::IMessage<CSVCMsg_PacketEntities
 
     /// <summary>Field number for the "outofpvs_entity_updates" field.</summary>
     public const int OutofpvsEntityUpdatesFieldNumber = 23;
-    private global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.outofpvs_entity_updates_t outofpvsEntityUpdates_;
+    private global::CSVCMsg_PacketEntities.Types.outofpvs_entity_updates_t outofpvsEntityUpdates_;
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.outofpvs_entity_updates_t OutofpvsEntityUpdates
+    public global::CSVCMsg_PacketEntities.Types.outofpvs_entity_updates_t OutofpvsEntityUpdates
     {
         get => outofpvsEntityUpdates_;
         set => outofpvsEntityUpdates_ = value;
@@ -913,7 +912,7 @@ public sealed class CSVCMsg_PacketEntities : pb::IMessage<CSVCMsg_PacketEntities
         {
             if (nonTransmittedEntities_ == null)
             {
-                NonTransmittedEntities = new global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.non_transmitted_entities_t();
+                NonTransmittedEntities = new global::CSVCMsg_PacketEntities.Types.non_transmitted_entities_t();
             }
             NonTransmittedEntities.MergeFrom(other.NonTransmittedEntities);
         }
@@ -929,7 +928,7 @@ public sealed class CSVCMsg_PacketEntities : pb::IMessage<CSVCMsg_PacketEntities
         {
             if (outofpvsEntityUpdates_ == null)
             {
-                OutofpvsEntityUpdates = new global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.outofpvs_entity_updates_t();
+                OutofpvsEntityUpdates = new global::CSVCMsg_PacketEntities.Types.outofpvs_entity_updates_t();
             }
             OutofpvsEntityUpdates.MergeFrom(other.OutofpvsEntityUpdates);
         }
@@ -1007,7 +1006,7 @@ public sealed class CSVCMsg_PacketEntities : pb::IMessage<CSVCMsg_PacketEntities
                 case 154:
                     if (nonTransmittedEntities_ == null)
                     {
-                        NonTransmittedEntities = new global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.non_transmitted_entities_t();
+                        NonTransmittedEntities = new global::CSVCMsg_PacketEntities.Types.non_transmitted_entities_t();
                     }
                     input.ReadMessage(NonTransmittedEntities);
                     break;
@@ -1024,7 +1023,7 @@ public sealed class CSVCMsg_PacketEntities : pb::IMessage<CSVCMsg_PacketEntities
                 case 186:
                     if (outofpvsEntityUpdates_ == null)
                     {
-                        OutofpvsEntityUpdates = new global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Types.outofpvs_entity_updates_t();
+                        OutofpvsEntityUpdates = new global::CSVCMsg_PacketEntities.Types.outofpvs_entity_updates_t();
                     }
                     input.ReadMessage(OutofpvsEntityUpdates);
                     break;
@@ -1058,7 +1057,7 @@ public sealed class CSVCMsg_PacketEntities : pb::IMessage<CSVCMsg_PacketEntities
 
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            public static pbr::MessageDescriptor Descriptor => global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Descriptor.NestedTypes[0];
+            public static pbr::MessageDescriptor Descriptor => global::CSVCMsg_PacketEntities.Descriptor.NestedTypes[0];
 
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -1277,7 +1276,7 @@ public sealed class CSVCMsg_PacketEntities : pb::IMessage<CSVCMsg_PacketEntities
 
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            public static pbr::MessageDescriptor Descriptor => global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Descriptor.NestedTypes[1];
+            public static pbr::MessageDescriptor Descriptor => global::CSVCMsg_PacketEntities.Descriptor.NestedTypes[1];
 
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -1490,7 +1489,7 @@ public sealed class CSVCMsg_PacketEntities : pb::IMessage<CSVCMsg_PacketEntities
 
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            public static pbr::MessageDescriptor Descriptor => global::Sharp.Shared.GameData.CSVCMsg_PacketEntities.Descriptor.NestedTypes[2];
+            public static pbr::MessageDescriptor Descriptor => global::CSVCMsg_PacketEntities.Descriptor.NestedTypes[2];
 
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

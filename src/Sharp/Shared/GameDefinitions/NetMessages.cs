@@ -4,7 +4,7 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 
-namespace Sharp.Shared.GameDefinitions;
+using System;
 
 // netmessages.proto: CSVCMsg_ClassInfo
 public sealed class CSVCMsg_ClassInfo : IMessage<CSVCMsg_ClassInfo>, IMessage, IEquatable<CSVCMsg_ClassInfo>, IDeepCloneable<CSVCMsg_ClassInfo>, IBufferMessage

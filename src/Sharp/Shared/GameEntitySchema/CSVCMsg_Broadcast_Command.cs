@@ -4,7 +4,6 @@ using ProtosFieldCodec = global::Google.Protobuf.FieldCodec;
 using pbc = global::Google.Protobuf.Collections;
 using pb = global::Google.Protobuf;
 
-namespace Sharp.Shared.GameEntitySchema;
 
 #region Messages
 /// <summary>

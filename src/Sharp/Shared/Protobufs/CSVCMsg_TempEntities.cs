@@ -1,8 +1,6 @@
 using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace Sharp.Shared.Protobufs
-{
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public sealed partial class CSVCMsg_TempEntities : pb::IMessage<CSVCMsg_TempEntities>
@@ -25,7 +23,7 @@ namespace Sharp.Shared.Protobufs
         public static pbr::MessageDescriptor Descriptor {
             // The index is this message's position in the descriptor file's message list and must
             // stay in step with NetmessagesReflection.
-            get { return global::Sharp.Shared.Protobufs.NetmessagesReflection.Descriptor.MessageTypes[33]; }
+            get { return global::NetmessagesReflection.Descriptor.MessageTypes[33]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -307,4 +305,3 @@ namespace Sharp.Shared.Protobufs
             }
         }
     }
-}
