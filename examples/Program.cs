@@ -13,6 +13,7 @@ provider.LoadAllLoadable();
 provider.ShutdownAllLoadable();
 
 Show(new CNETMsg_Tick { Tick = 64, HostComputationtime = 1200 });
+Show(new CSVCMsg_PacketEntities { MaxEntries = 2, UpdatedEntries = 1, ServerTick = 640, EntityData = ByteString.CopyFrom(1, 2, 3), NonTransmittedEntities = new() { HeaderCount = 1, Data = ByteString.CopyFrom(9) } });
 
 // Writes the message, reads it back with its own parser and prints the JSON.
 static void Show<T>(T message) where T : IMessage<T>, new()
