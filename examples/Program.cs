@@ -30,6 +30,7 @@ var shootKeys = new CSharpGameEventDescriptor("player_userid", "game_tick", "eye
 using (var shoot = ShootPositionEvent.Get(shootKeys, new CNetMessage(shootEvent)))
     Console.WriteLine($"ShootPositionEvent: controller {shoot.ControllerIndex}, tick {shoot.GameTick}, "
         + $"eye offsets forward {shoot.EyeForwardOffset}, left {shoot.EyeLeftOffset}, down {shoot.EyeDownOffset}");
+Show(new CSVCMsg_PacketEntities { MaxEntries = 2, UpdatedEntries = 1, ServerTick = 640, EntityData = ByteString.CopyFrom(1, 2, 3), NonTransmittedEntities = new() { HeaderCount = 1, Data = ByteString.CopyFrom(9) } });
 
 // Writes the message, reads it back with its own parser and prints the JSON.
 static void Show<T>(T message) where T : IMessage<T>, new()
