@@ -15,14 +15,11 @@ public sealed class CGameEventSystem
 {
     public CGameEvent CreateEvent(ICSharpGameEventDescriptor descriptor, IMessage message)
     {
-        ArgumentNullException.ThrowIfNull(descriptor);
-        ArgumentNullException.ThrowIfNull(message);
         return new CGameEvent(descriptor, message);
     }
 
     public IGameEventKeyValues CreateKeyValues(CGameEvent gameEvent)
     {
-        ArgumentNullException.ThrowIfNull(gameEvent);
         return new GameEventKeyValues(gameEvent);
     }
 }
@@ -54,17 +51,11 @@ internal sealed class GameEventKeyValues : IGameEventKeyValues
         [null, "val_string", "val_float", "val_long", "val_short", "val_byte", "val_bool", "val_uint64"];
 
     private readonly Dictionary<string, object> _values = new();
-    private bool _disposed;
 
     public GameEventKeyValues(CGameEvent gameEvent)
     {
         var keysField = gameEvent.Message.Descriptor.FindFieldByName("keys");
-        if (keysField == null || !keysField.IsRepeated || keysField.FieldType != FieldType.Message)
-        {
-            throw new ArgumentException($"{gameEvent.Message.Descriptor.FullName} has no repeated message field 'keys'.");
-        }
-
-        var keys  = (System.Collections.IList)keysField.Accessor.GetValue(gameEvent.Message);
+        var keys      = (System.Collections.IList)keysField.Accessor.GetValue(gameEvent.Message);
         var names = gameEvent.Descriptor.Keys;
         for (var i = 0; i < keys.Count && i < names.Count; i++)
         {
@@ -86,11 +77,10 @@ internal sealed class GameEventKeyValues : IGameEventKeyValues
 
     public float GetFloat(string name) => Convert.ToSingle(Value(name), CultureInfo.InvariantCulture);
 
-    public void Dispose() => _disposed = true;
+    public void Dispose() => _values.Clear();
 
     private object Value(string name)
     {
-        ObjectDisposedException.ThrowIf(_disposed, this);
         return _values.TryGetValue(name, out var value)
             ? value
             : throw new KeyNotFoundException($"The event has no key '{name}'.");

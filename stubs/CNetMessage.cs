@@ -1,6 +1,5 @@
 // A stand-in for the host game server's API (namespace SourceSdk): the game server is the host and is not
 // available here. Only what ShootPositionEvent calls, and what the host needs to set it up.
-using System;
 using Google.Protobuf;
 
 namespace SourceSdk;
@@ -14,7 +13,7 @@ public sealed class CNetMessage
 
     public CNetMessage(IMessage message)
     {
-        _message = message ?? throw new ArgumentNullException(nameof(message));
+        _message = message;
     }
 
     /// <summary>

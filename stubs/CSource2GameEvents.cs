@@ -9,7 +9,7 @@ public sealed class CSource2GameEvents
 {
     public CSource2GameEvents(CGameEventSystem gameEventSystem)
     {
-        GameEventSystem = gameEventSystem ?? throw new System.ArgumentNullException(nameof(gameEventSystem));
+        GameEventSystem = gameEventSystem;
     }
 
     /// <summary>
