@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Sharp.Shared.GameEntities {
 #region Messages
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("StyleCop.CSharp.DocumentationRules", "SA1633:File should have header", Justification = "Generated file.")]
 public sealed class CMsgCStrike15Welcome : pb::IMessage<CMsgCStrike15Welcome>
@@ -34,7 +33,7 @@ public sealed class CMsgCStrike15Welcome : pb::IMessage<CMsgCStrike15Welcome>
   public static pbr::MessageDescriptor Descriptor {
     // Index 91 is this message's position among the message types in the reflection descriptor. It
     // must match or reflection returns the wrong type.
-    get { return global::Sharp.Shared.GameEntities.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[91]; }
+    get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[91]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -500,5 +499,4 @@ public sealed class CMsgCStrike15Welcome : pb::IMessage<CMsgCStrike15Welcome>
 
 }
 #endregion
-}
 #endregion

@@ -5,7 +5,6 @@ using Google.Protobuf.Reflection;
 using System;
 using System.Collections.Generic;
 
-namespace Sharp.Shared.GameEvents;
 
 /// <summary>
 /// Protobuf message with proto2-style presence: scalars track whether they were set, so a field set

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Sharp.Shared.GameFiles {
 
 #region Messages
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -26,7 +25,7 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-      get { return global::Sharp.Shared.GameFiles.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[52]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[52]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -204,11 +203,11 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
   /// The reservation has no presence bit: null means absent, and assigning null through Res clears
   /// it.
   /// </summary>
-  private global::Sharp.Shared.GameFiles.CMsgGCCStrike15_v2_MatchmakingGC2ClientReserve res_;
+  private global::CMsgGCCStrike15_v2_MatchmakingGC2ClientReserve res_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Sharp.Shared.GameFiles.CMsgGCCStrike15_v2_MatchmakingGC2ClientReserve Res {
+  public global::CMsgGCCStrike15_v2_MatchmakingGC2ClientReserve Res {
     get { return res_; }
     set {
       res_ = value;
@@ -406,7 +405,7 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
     // one is created first when none exists, so the instance from other is never shared.
     if (other.res_ != null) {
       if (res_ == null) {
-        Res = new global::Sharp.Shared.GameFiles.CMsgGCCStrike15_v2_MatchmakingGC2ClientReserve();
+        Res = new global::CMsgGCCStrike15_v2_MatchmakingGC2ClientReserve();
       }
       Res.MergeFrom(other.Res);
     }
@@ -458,7 +457,7 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
           // A repeated reservation field merges into the one already parsed instead of replacing
           // it, which is standard protobuf behavior for embedded messages.
           if (res_ == null) {
-            Res = new global::Sharp.Shared.GameFiles.CMsgGCCStrike15_v2_MatchmakingGC2ClientReserve();
+            Res = new global::CMsgGCCStrike15_v2_MatchmakingGC2ClientReserve();
           }
           input.ReadMessage(Res);
           break;
@@ -474,6 +473,5 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
 
 #endregion
 
-}
 
 #endregion Designer generated code

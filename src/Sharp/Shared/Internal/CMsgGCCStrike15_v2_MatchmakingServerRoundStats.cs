@@ -7,7 +7,6 @@ using Google.Protobuf.Reflection;
 
 // ReSharper disable once CheckNamespace
 
-namespace Sharp.Shared.Internal;
 
 #region Messages
 

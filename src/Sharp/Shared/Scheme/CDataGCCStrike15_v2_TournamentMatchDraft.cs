@@ -6,7 +6,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Sharp.Shared.Scheme {
 
   #region Messages
 
@@ -29,7 +28,7 @@ namespace Sharp.Shared.Scheme {
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Sharp.Shared.Scheme.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[33]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[33]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -352,13 +351,13 @@ namespace Sharp.Shared.Scheme {
 
     /// <summary>Field number for the "drafts" field.</summary>
     public const int DraftsFieldNumber = 10;
-    private static readonly pb::FieldCodec<global::Sharp.Shared.Scheme.CDataGCCStrike15_v2_TournamentMatchDraft.Types.Entry> _repeated_drafts_codec
-        = pb::FieldCodec.ForMessage(82, global::Sharp.Shared.Scheme.CDataGCCStrike15_v2_TournamentMatchDraft.Types.Entry.Parser);
-    private readonly pbc::RepeatedField<global::Sharp.Shared.Scheme.CDataGCCStrike15_v2_TournamentMatchDraft.Types.Entry> drafts_ = new pbc::RepeatedField<global::Sharp.Shared.Scheme.CDataGCCStrike15_v2_TournamentMatchDraft.Types.Entry>();
+    private static readonly pb::FieldCodec<global::CDataGCCStrike15_v2_TournamentMatchDraft.Types.Entry> _repeated_drafts_codec
+        = pb::FieldCodec.ForMessage(82, global::CDataGCCStrike15_v2_TournamentMatchDraft.Types.Entry.Parser);
+    private readonly pbc::RepeatedField<global::CDataGCCStrike15_v2_TournamentMatchDraft.Types.Entry> drafts_ = new pbc::RepeatedField<global::CDataGCCStrike15_v2_TournamentMatchDraft.Types.Entry>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Sharp.Shared.Scheme.CDataGCCStrike15_v2_TournamentMatchDraft.Types.Entry> Drafts {
+    public pbc::RepeatedField<global::CDataGCCStrike15_v2_TournamentMatchDraft.Types.Entry> Drafts {
       get { return drafts_; }
     }
 
@@ -925,7 +924,7 @@ namespace Sharp.Shared.Scheme {
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Sharp.Shared.Scheme.CDataGCCStrike15_v2_TournamentMatchDraft.Descriptor.NestedTypes[0]; }
+          get { return global::CDataGCCStrike15_v2_TournamentMatchDraft.Descriptor.NestedTypes[0]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1155,6 +1154,5 @@ namespace Sharp.Shared.Scheme {
 
   #endregion
 
-}
 
 #endregion Designer generated code

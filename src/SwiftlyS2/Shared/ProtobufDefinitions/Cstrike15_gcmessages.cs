@@ -1,5 +1,3 @@
-namespace SwiftlyS2.Shared.ProtobufDefinitions
-{
     using global::System;
     using global::System.Collections.Generic;
     using global::System.IO;
@@ -25,7 +23,7 @@ namespace SwiftlyS2.Shared.ProtobufDefinitions
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-            get { return global::SwiftlyS2.Shared.ProtobufDefinitions.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[27]; }
+            get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[27]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -284,7 +282,7 @@ namespace SwiftlyS2.Shared.ProtobufDefinitions
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-            get { return global::SwiftlyS2.Shared.ProtobufDefinitions.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[28]; }
+            get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[28]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -415,10 +413,10 @@ namespace SwiftlyS2.Shared.ProtobufDefinitions
 
         /// <summary>Field number for the "tournament_match" field.</summary>
         public const int TournamentMatchFieldNumber = 5;
-        private global::SwiftlyS2.Shared.ProtobufDefinitions.TournamentMatchSetup tournamentMatch_;
+        private global::TournamentMatchSetup tournamentMatch_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::SwiftlyS2.Shared.ProtobufDefinitions.TournamentMatchSetup TournamentMatch {
+        public global::TournamentMatchSetup TournamentMatch {
             get { return tournamentMatch_; }
             set {
                 tournamentMatch_ = value;
@@ -685,7 +683,7 @@ namespace SwiftlyS2.Shared.ProtobufDefinitions
             }
             if (other.tournamentMatch_ != null) {
                 if (tournamentMatch_ == null) {
-                    TournamentMatch = new global::SwiftlyS2.Shared.ProtobufDefinitions.TournamentMatchSetup();
+                    TournamentMatch = new global::TournamentMatchSetup();
                 }
                 TournamentMatch.MergeFrom(other.TournamentMatch);
             }
@@ -732,7 +730,7 @@ namespace SwiftlyS2.Shared.ProtobufDefinitions
                     }
                     case 42: {
                         if (tournamentMatch_ == null) {
-                            TournamentMatch = new global::SwiftlyS2.Shared.ProtobufDefinitions.TournamentMatchSetup();
+                            TournamentMatch = new global::TournamentMatchSetup();
                         }
                         input.ReadMessage(TournamentMatch);
                         break;
@@ -783,7 +781,7 @@ namespace SwiftlyS2.Shared.ProtobufDefinitions
                     }
                     case 42: {
                         if (tournamentMatch_ == null) {
-                            TournamentMatch = new global::SwiftlyS2.Shared.ProtobufDefinitions.TournamentMatchSetup();
+                            TournamentMatch = new global::TournamentMatchSetup();
                         }
                         input.ReadMessage(TournamentMatch);
                         break;
@@ -805,4 +803,3 @@ namespace SwiftlyS2.Shared.ProtobufDefinitions
         }
         #endif
     }
-}

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace CounterStrikeSharp.API.GameDefinitions.Generated {
   #region Messages
 
   public sealed partial class CMsgGCCStrike15_v2_MatchmakingGC2ClientSearchStats : pb::IMessage<CMsgGCCStrike15_v2_MatchmakingGC2ClientSearchStats>
@@ -25,7 +24,7 @@ namespace CounterStrikeSharp.API.GameDefinitions.Generated {
     public static pbr::MessageDescriptor Descriptor {
       // The index selects this message in the file descriptor's declaration order; it must match
       // its position there or reflection and JSON output will describe the wrong type.
-      get { return global::CounterStrikeSharp.API.GameDefinitions.Generated.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[114]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[114]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -379,7 +378,7 @@ namespace CounterStrikeSharp.API.GameDefinitions.Generated {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::CounterStrikeSharp.API.GameDefinitions.Generated.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[115]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[115]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -542,7 +541,7 @@ namespace CounterStrikeSharp.API.GameDefinitions.Generated {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::CounterStrikeSharp.API.GameDefinitions.Generated.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[116]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[116]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -693,6 +692,5 @@ namespace CounterStrikeSharp.API.GameDefinitions.Generated {
 
   #endregion
 
-}
 
 #endregion Designer generated code

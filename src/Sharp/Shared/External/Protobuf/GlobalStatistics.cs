@@ -2,7 +2,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace Sharp.Shared.External.Protobuf;
 
 /// <summary>
 /// Protobuf message with optional (proto2-style) fields: each scalar tracks presence through a bit
@@ -32,7 +31,7 @@ public sealed class GlobalStatistics : pb::IMessage<GlobalStatistics>
     public static pbr::MessageDescriptor Descriptor {
       // Index 6 is this message's position among the file descriptor's top-level message types;
       // reordering messages in the .proto changes it.
-      get { return global::Sharp.Shared.External.Protobuf.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[6]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[6]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -253,12 +252,12 @@ public sealed class GlobalStatistics : pb::IMessage<GlobalStatistics>
     /// 58 is the precomputed tag for field 7 with wire type 2 (length-delimited): (7 &lt;&lt; 3) |
     /// 2 = 58.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Sharp.Shared.External.Protobuf.DetailedSearchStatistic> _repeated_searchStatistics_codec
-        = pb::FieldCodec.ForMessage(58, global::Sharp.Shared.External.Protobuf.DetailedSearchStatistic.Parser);
-    private readonly pbc::RepeatedField<global::Sharp.Shared.External.Protobuf.DetailedSearchStatistic> searchStatistics_ = new pbc::RepeatedField<global::Sharp.Shared.External.Protobuf.DetailedSearchStatistic>();
+    private static readonly pb::FieldCodec<global::DetailedSearchStatistic> _repeated_searchStatistics_codec
+        = pb::FieldCodec.ForMessage(58, global::DetailedSearchStatistic.Parser);
+    private readonly pbc::RepeatedField<global::DetailedSearchStatistic> searchStatistics_ = new pbc::RepeatedField<global::DetailedSearchStatistic>();
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Sharp.Shared.External.Protobuf.DetailedSearchStatistic> SearchStatistics {
+    public pbc::RepeatedField<global::DetailedSearchStatistic> SearchStatistics {
       get { return searchStatistics_; }
     }
 

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Sharp.Shared.GameEvents.GcMessages.Cstrike15Gcmessages {
   #region Messages
 
   /// <summary>
@@ -36,7 +35,7 @@ namespace Sharp.Shared.GameEvents.GcMessages.Cstrike15Gcmessages {
       // MessageTypes[19] is a position in the file descriptor's message list, so reordering or
       // inserting messages in the schema shifts this index and must be regenerated together with
       // it.
-      get { return global::Sharp.Shared.GameEvents.GcMessages.Cstrike15Gcmessages.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[19]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[19]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -320,7 +319,7 @@ namespace Sharp.Shared.GameEvents.GcMessages.Cstrike15Gcmessages {
     public static pbr::MessageDescriptor Descriptor {
       // MessageTypes[20] is a position in the file descriptor's message list; it must stay one
       // past XpProgressData's index or the descriptor will describe the wrong message.
-      get { return global::Sharp.Shared.GameEvents.GcMessages.Cstrike15Gcmessages.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[20]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[20]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -609,6 +608,5 @@ namespace Sharp.Shared.GameEvents.GcMessages.Cstrike15Gcmessages {
 
   #endregion
 
-}
 
 #endregion Designer generated code
