@@ -45,8 +45,8 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public CMsgGCCStrike15_v2_ClientRequestJoinFriendData(CMsgGCCStrike15_v2_ClientRequestJoinFriendData other) : this() {
-    // Presence of all four uint fields travels in this one bitmask, so copying it carries over
-    // which fields were explicitly set, including those set to zero.
+    // Presence of the four uint fields and the bool travels in this one bitmask, so copying it
+    // carries over which fields were explicitly set, including those set to zero.
     _hasBits0 = other._hasBits0;
     version_ = other.version_;
     accountId_ = other.accountId_;
@@ -56,6 +56,7 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
     // source; a null reservation stays null and keeps counting as absent.
     res_ = other.res_ != null ? other.res_.Clone() : null;
     errormsg_ = other.errormsg_;
+    isLocalServer_ = other.isLocalServer_;
     // Unknown fields read from the wire are copied too, so a clone writes out the same extra data
     // the original received.
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
@@ -246,6 +247,36 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
     errormsg_ = null;
   }
 
+  /// <summary>Field number for the "is_local_server" field.</summary>
+  public const int IsLocalServerFieldNumber = 7;
+  private readonly static bool IsLocalServerDefaultValue = false;
+
+  private bool isLocalServer_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool IsLocalServer {
+    get { if ((_hasBits0 & 16) != 0) { return isLocalServer_; } else { return IsLocalServerDefaultValue; } }
+    set {
+      _hasBits0 |= 16;
+      isLocalServer_ = value;
+    }
+  }
+  /// <summary>Gets whether the "is_local_server" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool HasIsLocalServer {
+    get { return (_hasBits0 & 16) != 0; }
+  }
+  /// <summary>Clears the value of the "is_local_server" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void ClearIsLocalServer() {
+    _hasBits0 &= ~16;
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -271,6 +302,7 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
     if (JoinIpp != other.JoinIpp) return false;
     if (!object.Equals(Res, other.Res)) return false;
     if (Errormsg != other.Errormsg) return false;
+    if (IsLocalServer != other.IsLocalServer) return false;
     // Unknown fields count toward equality, so two messages with identical known fields can still
     // differ.
     return Equals(_unknownFields, other._unknownFields);
@@ -289,6 +321,7 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
     if (HasJoinIpp) hash ^= JoinIpp.GetHashCode();
     if (res_ != null) hash ^= Res.GetHashCode();
     if (HasErrormsg) hash ^= Errormsg.GetHashCode();
+    if (HasIsLocalServer) hash ^= IsLocalServer.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -340,6 +373,10 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
       output.WriteRawTag(50);
       output.WriteString(Errormsg);
     }
+    if (HasIsLocalServer) {
+      output.WriteRawTag(56);
+      output.WriteBool(IsLocalServer);
+    }
     // Unknown fields go out last and unchanged, so data from newer senders is passed along instead
     // of being dropped.
     if (_unknownFields != null) {
@@ -373,6 +410,9 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
     }
     if (HasErrormsg) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Errormsg);
+    }
+    if (HasIsLocalServer) {
+      size += 1 + 1;
     }
     if (_unknownFields != null) {
       size += _unknownFields.CalculateSize();
@@ -411,6 +451,9 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
     }
     if (other.HasErrormsg) {
       Errormsg = other.Errormsg;
+    }
+    if (other.HasIsLocalServer) {
+      IsLocalServer = other.IsLocalServer;
     }
     // Unknown fields from both messages are combined rather than one set replacing the other.
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -464,6 +507,10 @@ public sealed class CMsgGCCStrike15_v2_ClientRequestJoinFriendData : pb::IMessag
         }
         case 50: {
           Errormsg = input.ReadString();
+          break;
+        }
+        case 56: {
+          IsLocalServer = input.ReadBool();
           break;
         }
       }
