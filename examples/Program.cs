@@ -13,6 +13,7 @@ provider.LoadAllLoadable();
 provider.ShutdownAllLoadable();
 
 Show(new CNETMsg_Tick { Tick = 64, HostComputationtime = 1200 });
+Show(new CUserMsg_ParticleManager { Type = PARTICLE_MESSAGE.GameParticleManagerEventCreate, Index = 1, CreateParticle = new() { ParticleNameIndex = 42 } });
 
 // Writes the message, reads it back with its own parser and prints the JSON.
 static void Show<T>(T message) where T : IMessage<T>, new()

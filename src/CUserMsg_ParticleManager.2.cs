@@ -682,6 +682,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
     {
         public sealed partial class ReleaseParticleIndex : pb::IMessage<ReleaseParticleIndex>, pb::IBufferMessage
         {
+            private static readonly pb::MessageParser<ReleaseParticleIndex> _parser = new pb::MessageParser<ReleaseParticleIndex>(() => new ReleaseParticleIndex());
             /// <summary>
             /// This message declares no fields of its own, so unknown fields are all the state it
             /// carries. Equality, hashing and cloning below depend on them alone.
@@ -776,6 +777,64 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
                 // plain JSON formatting would reject. This output is meant for logs and should not
                 // be parsed back.
                 return pb::JsonFormatter.ToDiagnosticString(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void WriteTo(pb::CodedOutputStream output)
+            {
+                output.WriteRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
+            {
+                if (_unknownFields != null) {
+                    _unknownFields.WriteTo(ref output);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public int CalculateSize()
+            {
+                int size = 0;
+                if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                }
+                return size;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void MergeFrom(ReleaseParticleIndex other)
+            {
+                if (other == null) {
+                    return;
+                }
+                _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void MergeFrom(pb::CodedInputStream input)
+            {
+                input.ReadRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
+            {
+                uint tag;
+                while ((tag = input.ReadTag()) != 0) {
+                    switch(tag) {
+                        default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                    }
+                }
             }
         }
     }

@@ -13,7 +13,91 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
         , pb::IBufferMessage
     {
       private static readonly pb::MessageParser<DestroyParticle> _parser = new pb::MessageParser<DestroyParticle>(() => new DestroyParticle());
+      private pb::UnknownFieldSet _unknownFields;
+      private int _hasBits0;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<DestroyParticle> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[2]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public DestroyParticle() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public DestroyParticle(DestroyParticle other) : this() {
+        _hasBits0 = other._hasBits0;
+        destroyImmediately_ = other.destroyImmediately_;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public DestroyParticle Clone() {
+        return new DestroyParticle(this);
+      }
+
+      /// <summary>Field number for the "destroy_immediately" field.</summary>
+      public const int DestroyImmediatelyFieldNumber = 1;
       private static readonly bool DestroyImmediatelyDefaultValue = false;
+
+      private bool destroyImmediately_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool DestroyImmediately {
+        get { if ((_hasBits0 & 1) != 0) { return destroyImmediately_; } else { return DestroyImmediatelyDefaultValue; } }
+        set {
+          _hasBits0 |= 1;
+          destroyImmediately_ = value;
+        }
+      }
+      /// <summary>Gets whether the "destroy_immediately" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasDestroyImmediately {
+        get { return (_hasBits0 & 1) != 0; }
+      }
+      /// <summary>Clears the value of the "destroy_immediately" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearDestroyImmediately() {
+        _hasBits0 &= ~1;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as DestroyParticle);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(DestroyParticle other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (DestroyImmediately != other.DestroyImmediately) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -732,6 +816,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
     public sealed partial class UpdateParticle_OBSOLETE : pb::IMessage<UpdateParticle_OBSOLETE>
         , pb::IBufferMessage
     {
+      private static readonly pb::MessageParser<UpdateParticle_OBSOLETE> _parser = new pb::MessageParser<UpdateParticle_OBSOLETE>(() => new UpdateParticle_OBSOLETE());
       pb::UnknownFieldSet _unknownFields;
       private int _hasBits0;
 
@@ -785,6 +870,8 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
 
       /// <summary>Field number for the "control_point" field.</summary>
       public const int ControlPointFieldNumber = 1;
+      private readonly static int ControlPointDefaultValue = 0;
+
       private int controlPoint_;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -830,6 +917,124 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public override bool Equals(object other) {
         return Equals(other as UpdateParticle_OBSOLETE);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(UpdateParticle_OBSOLETE other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (ControlPoint != other.ControlPoint) return false;
+        if (!object.Equals(Position, other.Position)) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasControlPoint) hash ^= ControlPoint.GetHashCode();
+        if (position_ != null) hash ^= Position.GetHashCode();
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        output.WriteRawMessage(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (HasControlPoint) {
+          output.WriteRawTag(8);
+          output.WriteInt32(ControlPoint);
+        }
+        if (position_ != null) {
+          output.WriteRawTag(18);
+          output.WriteMessage(Position);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (HasControlPoint) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(ControlPoint);
+        }
+        if (position_ != null) {
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(Position);
+        }
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(UpdateParticle_OBSOLETE other) {
+        if (other == null) {
+          return;
+        }
+        if (other.HasControlPoint) {
+          ControlPoint = other.ControlPoint;
+        }
+        if (other.position_ != null) {
+          if (position_ == null) {
+            Position = new global::CMsgVector();
+          }
+          Position.MergeFrom(other.Position);
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        input.ReadRawMessage(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+          switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+            case 8: {
+              ControlPoint = input.ReadInt32();
+              break;
+            }
+            case 18: {
+              if (position_ == null) {
+                Position = new global::CMsgVector();
+              }
+              input.ReadMessage(Position);
+              break;
+            }
+          }
+        }
       }
     }
 

@@ -13,6 +13,114 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
         , pb::IBufferMessage
     {
       #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      private float freezeTransitionOverride_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public float FreezeTransitionOverride {
+        get { if ((_hasBits0 & 1) != 0) { return freezeTransitionOverride_; } else { return FreezeTransitionOverrideDefaultValue; } }
+        set {
+          _hasBits0 |= 1;
+          freezeTransitionOverride_ = value;
+        }
+      }
+      /// <summary>Gets whether the "freeze_transition_override" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasFreezeTransitionOverride {
+        get { return (_hasBits0 & 1) != 0; }
+      }
+      /// <summary>Clears the value of the "freeze_transition_override" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearFreezeTransitionOverride() {
+        _hasBits0 &= ~1;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as ParticleFreezeTransitionOverride);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(ParticleFreezeTransitionOverride other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(FreezeTransitionOverride, other.FreezeTransitionOverride)) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasFreezeTransitionOverride) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(FreezeTransitionOverride);
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        output.WriteRawMessage(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (HasFreezeTransitionOverride) {
+          output.WriteRawTag(13);
+          output.WriteFloat(FreezeTransitionOverride);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (HasFreezeTransitionOverride) {
+          size += 1 + 4;
+        }
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(ParticleFreezeTransitionOverride other) {
+        if (other == null) {
+          return;
+        }
+        if (other.HasFreezeTransitionOverride) {
+          FreezeTransitionOverride = other.FreezeTransitionOverride;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        input.ReadRawMessage(this);
+      }
+
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -35,6 +143,48 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       private static readonly pb::MessageParser<ParticleFreezeTransitionOverride> _parser = new pb::MessageParser<ParticleFreezeTransitionOverride>(() => new ParticleFreezeTransitionOverride());
+      private pb::UnknownFieldSet _unknownFields;
+      private int _hasBits0;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<ParticleFreezeTransitionOverride> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[26]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public ParticleFreezeTransitionOverride() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public ParticleFreezeTransitionOverride(ParticleFreezeTransitionOverride other) : this() {
+        _hasBits0 = other._hasBits0;
+        freezeTransitionOverride_ = other.freezeTransitionOverride_;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public ParticleFreezeTransitionOverride Clone() {
+        return new ParticleFreezeTransitionOverride(this);
+      }
+
+      /// <summary>Field number for the "freeze_transition_override" field.</summary>
+      public const int FreezeTransitionOverrideFieldNumber = 1;
       private static readonly float FreezeTransitionOverrideDefaultValue = 0F;
     }
 
@@ -615,6 +765,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
     public sealed partial class ClearModellistOverride : pb::IMessage<ClearModellistOverride>
         , pb::IBufferMessage
     {
+      private static readonly pb::MessageParser<ClearModellistOverride> _parser = new pb::MessageParser<ClearModellistOverride>(() => new ClearModellistOverride());
       private pb::UnknownFieldSet _unknownFields;
       private int _hasBits0;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -660,6 +811,8 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
 
       /// <summary>Field number for the "groupid" field.</summary>
       public const int GroupidFieldNumber = 1;
+      private readonly static uint GroupidDefaultValue = 0;
+
       private uint groupid_;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -776,6 +929,23 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public void MergeFrom(pb::CodedInputStream input) {
         input.ReadRawMessage(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+          switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+            case 8: {
+              Groupid = input.ReadUInt32();
+              break;
+            }
+          }
+        }
       }
     }
   }

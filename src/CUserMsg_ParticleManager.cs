@@ -5,6 +5,613 @@ using scg = global::System.Collections.Generic;
 #region Messages
 
 public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CUserMsg_ParticleManager>, pb::IMessage<CUserMsg_ParticleManager>, pb::IBufferMessage, global::System.IEquatable<CUserMsg_ParticleManager> {
+  private pb::UnknownFieldSet _unknownFields;
+  private pb::ExtensionSet<CUserMsg_ParticleManager> _extensions;
+  private pb::ExtensionSet<CUserMsg_ParticleManager> _Extensions { get { return _extensions; } }
+  private int _hasBits0;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CUserMsg_ParticleManager> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::UsermessagesReflection.Descriptor.MessageTypes[36]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CUserMsg_ParticleManager() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CUserMsg_ParticleManager(CUserMsg_ParticleManager other) : this() {
+    _hasBits0 = other._hasBits0;
+    type_ = other.type_;
+    index_ = other.index_;
+    releaseParticleIndex_ = other.releaseParticleIndex_ != null ? other.releaseParticleIndex_.Clone() : null;
+    createParticle_ = other.createParticle_ != null ? other.createParticle_.Clone() : null;
+    destroyParticle_ = other.destroyParticle_ != null ? other.destroyParticle_.Clone() : null;
+    destroyParticleInvolving_ = other.destroyParticleInvolving_ != null ? other.destroyParticleInvolving_.Clone() : null;
+    updateParticle_ = other.updateParticle_ != null ? other.updateParticle_.Clone() : null;
+    updateParticleFwd_ = other.updateParticleFwd_ != null ? other.updateParticleFwd_.Clone() : null;
+    updateParticleOrient_ = other.updateParticleOrient_ != null ? other.updateParticleOrient_.Clone() : null;
+    updateParticleFallback_ = other.updateParticleFallback_ != null ? other.updateParticleFallback_.Clone() : null;
+    updateParticleOffset_ = other.updateParticleOffset_ != null ? other.updateParticleOffset_.Clone() : null;
+    updateParticleEnt_ = other.updateParticleEnt_ != null ? other.updateParticleEnt_.Clone() : null;
+    updateParticleShouldDraw_ = other.updateParticleShouldDraw_ != null ? other.updateParticleShouldDraw_.Clone() : null;
+    updateParticleSetFrozen_ = other.updateParticleSetFrozen_ != null ? other.updateParticleSetFrozen_.Clone() : null;
+    changeControlPointAttachment_ = other.changeControlPointAttachment_ != null ? other.changeControlPointAttachment_.Clone() : null;
+    updateEntityPosition_ = other.updateEntityPosition_ != null ? other.updateEntityPosition_.Clone() : null;
+    setParticleFowProperties_ = other.setParticleFowProperties_ != null ? other.setParticleFowProperties_.Clone() : null;
+    setParticleText_ = other.setParticleText_ != null ? other.setParticleText_.Clone() : null;
+    setParticleShouldCheckFow_ = other.setParticleShouldCheckFow_ != null ? other.setParticleShouldCheckFow_.Clone() : null;
+    setControlPointModel_ = other.setControlPointModel_ != null ? other.setControlPointModel_.Clone() : null;
+    setControlPointSnapshot_ = other.setControlPointSnapshot_ != null ? other.setControlPointSnapshot_.Clone() : null;
+    setTextureAttribute_ = other.setTextureAttribute_ != null ? other.setTextureAttribute_.Clone() : null;
+    setSceneObjectGenericFlag_ = other.setSceneObjectGenericFlag_ != null ? other.setSceneObjectGenericFlag_.Clone() : null;
+    setSceneObjectTintAndDesat_ = other.setSceneObjectTintAndDesat_ != null ? other.setSceneObjectTintAndDesat_.Clone() : null;
+    destroyParticleNamed_ = other.destroyParticleNamed_ != null ? other.destroyParticleNamed_.Clone() : null;
+    particleSkipToTime_ = other.particleSkipToTime_ != null ? other.particleSkipToTime_.Clone() : null;
+    particleCanFreeze_ = other.particleCanFreeze_ != null ? other.particleCanFreeze_.Clone() : null;
+    setNamedValueContext_ = other.setNamedValueContext_ != null ? other.setNamedValueContext_.Clone() : null;
+    updateParticleTransform_ = other.updateParticleTransform_ != null ? other.updateParticleTransform_.Clone() : null;
+    particleFreezeTransitionOverride_ = other.particleFreezeTransitionOverride_ != null ? other.particleFreezeTransitionOverride_.Clone() : null;
+    freezeParticleInvolving_ = other.freezeParticleInvolving_ != null ? other.freezeParticleInvolving_.Clone() : null;
+    addModellistOverrideElement_ = other.addModellistOverrideElement_ != null ? other.addModellistOverrideElement_.Clone() : null;
+    clearModellistOverride_ = other.clearModellistOverride_ != null ? other.clearModellistOverride_.Clone() : null;
+    createPhysicsSim_ = other.createPhysicsSim_ != null ? other.createPhysicsSim_.Clone() : null;
+    destroyPhysicsSim_ = other.destroyPhysicsSim_ != null ? other.destroyPhysicsSim_.Clone() : null;
+    setVdata_ = other.setVdata_ != null ? other.setVdata_.Clone() : null;
+    setMaterialOverride_ = other.setMaterialOverride_ != null ? other.setMaterialOverride_.Clone() : null;
+    addFan_ = other.addFan_ != null ? other.addFan_.Clone() : null;
+    updateFan_ = other.updateFan_ != null ? other.updateFan_.Clone() : null;
+    setParticleClusterGrowth_ = other.setParticleClusterGrowth_ != null ? other.setParticleClusterGrowth_.Clone() : null;
+    removeFan_ = other.removeFan_ != null ? other.removeFan_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    _extensions = pb::ExtensionSet.Clone(other._extensions);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CUserMsg_ParticleManager Clone() {
+    return new CUserMsg_ParticleManager(this);
+  }
+
+  /// <summary>Field number for the "type" field.</summary>
+  public const int TypeFieldNumber = 1;
+  private global::PARTICLE_MESSAGE type_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PARTICLE_MESSAGE Type {
+    get { if ((_hasBits0 & 1) != 0) { return type_; } else { return TypeDefaultValue; } }
+    set {
+      _hasBits0 |= 1;
+      type_ = value;
+    }
+  }
+  /// <summary>Gets whether the "type" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool HasType {
+    get { return (_hasBits0 & 1) != 0; }
+  }
+  /// <summary>Clears the value of the "type" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void ClearType() {
+    _hasBits0 &= ~1;
+  }
+
+  /// <summary>Field number for the "index" field.</summary>
+  public const int IndexFieldNumber = 2;
+  private uint index_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public uint Index {
+    get { if ((_hasBits0 & 2) != 0) { return index_; } else { return IndexDefaultValue; } }
+    set {
+      _hasBits0 |= 2;
+      index_ = value;
+    }
+  }
+  /// <summary>Gets whether the "index" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool HasIndex {
+    get { return (_hasBits0 & 2) != 0; }
+  }
+  /// <summary>Clears the value of the "index" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void ClearIndex() {
+    _hasBits0 &= ~2;
+  }
+
+  /// <summary>Field number for the "release_particle_index" field.</summary>
+  public const int ReleaseParticleIndexFieldNumber = 3;
+  private global::CUserMsg_ParticleManager.Types.ReleaseParticleIndex releaseParticleIndex_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.ReleaseParticleIndex ReleaseParticleIndex {
+    get { return releaseParticleIndex_; }
+    set {
+      releaseParticleIndex_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "create_particle" field.</summary>
+  public const int CreateParticleFieldNumber = 4;
+  private global::CUserMsg_ParticleManager.Types.CreateParticle createParticle_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.CreateParticle CreateParticle {
+    get { return createParticle_; }
+    set {
+      createParticle_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "destroy_particle" field.</summary>
+  public const int DestroyParticleFieldNumber = 5;
+  private global::CUserMsg_ParticleManager.Types.DestroyParticle destroyParticle_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.DestroyParticle DestroyParticle {
+    get { return destroyParticle_; }
+    set {
+      destroyParticle_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "destroy_particle_involving" field.</summary>
+  public const int DestroyParticleInvolvingFieldNumber = 6;
+  private global::CUserMsg_ParticleManager.Types.DestroyParticleInvolving destroyParticleInvolving_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.DestroyParticleInvolving DestroyParticleInvolving {
+    get { return destroyParticleInvolving_; }
+    set {
+      destroyParticleInvolving_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "update_particle" field.</summary>
+  public const int UpdateParticleFieldNumber = 7;
+  private global::CUserMsg_ParticleManager.Types.UpdateParticle_OBSOLETE updateParticle_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.UpdateParticle_OBSOLETE UpdateParticle {
+    get { return updateParticle_; }
+    set {
+      updateParticle_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "update_particle_fwd" field.</summary>
+  public const int UpdateParticleFwdFieldNumber = 8;
+  private global::CUserMsg_ParticleManager.Types.UpdateParticleFwd_OBSOLETE updateParticleFwd_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.UpdateParticleFwd_OBSOLETE UpdateParticleFwd {
+    get { return updateParticleFwd_; }
+    set {
+      updateParticleFwd_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "update_particle_orient" field.</summary>
+  public const int UpdateParticleOrientFieldNumber = 9;
+  private global::CUserMsg_ParticleManager.Types.UpdateParticleOrient_OBSOLETE updateParticleOrient_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.UpdateParticleOrient_OBSOLETE UpdateParticleOrient {
+    get { return updateParticleOrient_; }
+    set {
+      updateParticleOrient_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "update_particle_fallback" field.</summary>
+  public const int UpdateParticleFallbackFieldNumber = 10;
+  private global::CUserMsg_ParticleManager.Types.UpdateParticleFallback updateParticleFallback_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.UpdateParticleFallback UpdateParticleFallback {
+    get { return updateParticleFallback_; }
+    set {
+      updateParticleFallback_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "update_particle_offset" field.</summary>
+  public const int UpdateParticleOffsetFieldNumber = 11;
+  private global::CUserMsg_ParticleManager.Types.UpdateParticleOffset updateParticleOffset_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.UpdateParticleOffset UpdateParticleOffset {
+    get { return updateParticleOffset_; }
+    set {
+      updateParticleOffset_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "update_particle_ent" field.</summary>
+  public const int UpdateParticleEntFieldNumber = 12;
+  private global::CUserMsg_ParticleManager.Types.UpdateParticleEnt updateParticleEnt_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.UpdateParticleEnt UpdateParticleEnt {
+    get { return updateParticleEnt_; }
+    set {
+      updateParticleEnt_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "update_particle_should_draw" field.</summary>
+  public const int UpdateParticleShouldDrawFieldNumber = 14;
+  private global::CUserMsg_ParticleManager.Types.UpdateParticleShouldDraw updateParticleShouldDraw_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.UpdateParticleShouldDraw UpdateParticleShouldDraw {
+    get { return updateParticleShouldDraw_; }
+    set {
+      updateParticleShouldDraw_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "update_particle_set_frozen" field.</summary>
+  public const int UpdateParticleSetFrozenFieldNumber = 15;
+  private global::CUserMsg_ParticleManager.Types.UpdateParticleSetFrozen updateParticleSetFrozen_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.UpdateParticleSetFrozen UpdateParticleSetFrozen {
+    get { return updateParticleSetFrozen_; }
+    set {
+      updateParticleSetFrozen_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "change_control_point_attachment" field.</summary>
+  public const int ChangeControlPointAttachmentFieldNumber = 16;
+  private global::CUserMsg_ParticleManager.Types.ChangeControlPointAttachment changeControlPointAttachment_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.ChangeControlPointAttachment ChangeControlPointAttachment {
+    get { return changeControlPointAttachment_; }
+    set {
+      changeControlPointAttachment_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "update_entity_position" field.</summary>
+  public const int UpdateEntityPositionFieldNumber = 17;
+  private global::CUserMsg_ParticleManager.Types.UpdateEntityPosition updateEntityPosition_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.UpdateEntityPosition UpdateEntityPosition {
+    get { return updateEntityPosition_; }
+    set {
+      updateEntityPosition_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_particle_fow_properties" field.</summary>
+  public const int SetParticleFowPropertiesFieldNumber = 18;
+  private global::CUserMsg_ParticleManager.Types.SetParticleFoWProperties setParticleFowProperties_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetParticleFoWProperties SetParticleFowProperties {
+    get { return setParticleFowProperties_; }
+    set {
+      setParticleFowProperties_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_particle_text" field.</summary>
+  public const int SetParticleTextFieldNumber = 19;
+  private global::CUserMsg_ParticleManager.Types.SetParticleText setParticleText_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetParticleText SetParticleText {
+    get { return setParticleText_; }
+    set {
+      setParticleText_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_particle_should_check_fow" field.</summary>
+  public const int SetParticleShouldCheckFowFieldNumber = 20;
+  private global::CUserMsg_ParticleManager.Types.SetParticleShouldCheckFoW setParticleShouldCheckFow_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetParticleShouldCheckFoW SetParticleShouldCheckFow {
+    get { return setParticleShouldCheckFow_; }
+    set {
+      setParticleShouldCheckFow_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_control_point_model" field.</summary>
+  public const int SetControlPointModelFieldNumber = 21;
+  private global::CUserMsg_ParticleManager.Types.SetControlPointModel setControlPointModel_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetControlPointModel SetControlPointModel {
+    get { return setControlPointModel_; }
+    set {
+      setControlPointModel_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_control_point_snapshot" field.</summary>
+  public const int SetControlPointSnapshotFieldNumber = 22;
+  private global::CUserMsg_ParticleManager.Types.SetControlPointSnapshot setControlPointSnapshot_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetControlPointSnapshot SetControlPointSnapshot {
+    get { return setControlPointSnapshot_; }
+    set {
+      setControlPointSnapshot_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_texture_attribute" field.</summary>
+  public const int SetTextureAttributeFieldNumber = 23;
+  private global::CUserMsg_ParticleManager.Types.SetTextureAttribute setTextureAttribute_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetTextureAttribute SetTextureAttribute {
+    get { return setTextureAttribute_; }
+    set {
+      setTextureAttribute_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_scene_object_generic_flag" field.</summary>
+  public const int SetSceneObjectGenericFlagFieldNumber = 24;
+  private global::CUserMsg_ParticleManager.Types.SetSceneObjectGenericFlag setSceneObjectGenericFlag_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetSceneObjectGenericFlag SetSceneObjectGenericFlag {
+    get { return setSceneObjectGenericFlag_; }
+    set {
+      setSceneObjectGenericFlag_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_scene_object_tint_and_desat" field.</summary>
+  public const int SetSceneObjectTintAndDesatFieldNumber = 25;
+  private global::CUserMsg_ParticleManager.Types.SetSceneObjectTintAndDesat setSceneObjectTintAndDesat_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetSceneObjectTintAndDesat SetSceneObjectTintAndDesat {
+    get { return setSceneObjectTintAndDesat_; }
+    set {
+      setSceneObjectTintAndDesat_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "destroy_particle_named" field.</summary>
+  public const int DestroyParticleNamedFieldNumber = 26;
+  private global::CUserMsg_ParticleManager.Types.DestroyParticleNamed destroyParticleNamed_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.DestroyParticleNamed DestroyParticleNamed {
+    get { return destroyParticleNamed_; }
+    set {
+      destroyParticleNamed_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "particle_skip_to_time" field.</summary>
+  public const int ParticleSkipToTimeFieldNumber = 27;
+  private global::CUserMsg_ParticleManager.Types.ParticleSkipToTime particleSkipToTime_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.ParticleSkipToTime ParticleSkipToTime {
+    get { return particleSkipToTime_; }
+    set {
+      particleSkipToTime_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "particle_can_freeze" field.</summary>
+  public const int ParticleCanFreezeFieldNumber = 28;
+  private global::CUserMsg_ParticleManager.Types.ParticleCanFreeze particleCanFreeze_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.ParticleCanFreeze ParticleCanFreeze {
+    get { return particleCanFreeze_; }
+    set {
+      particleCanFreeze_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_named_value_context" field.</summary>
+  public const int SetNamedValueContextFieldNumber = 29;
+  private global::CUserMsg_ParticleManager.Types.SetParticleNamedValueContext setNamedValueContext_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetParticleNamedValueContext SetNamedValueContext {
+    get { return setNamedValueContext_; }
+    set {
+      setNamedValueContext_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "update_particle_transform" field.</summary>
+  public const int UpdateParticleTransformFieldNumber = 30;
+  private global::CUserMsg_ParticleManager.Types.UpdateParticleTransform updateParticleTransform_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.UpdateParticleTransform UpdateParticleTransform {
+    get { return updateParticleTransform_; }
+    set {
+      updateParticleTransform_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "particle_freeze_transition_override" field.</summary>
+  public const int ParticleFreezeTransitionOverrideFieldNumber = 31;
+  private global::CUserMsg_ParticleManager.Types.ParticleFreezeTransitionOverride particleFreezeTransitionOverride_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.ParticleFreezeTransitionOverride ParticleFreezeTransitionOverride {
+    get { return particleFreezeTransitionOverride_; }
+    set {
+      particleFreezeTransitionOverride_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "freeze_particle_involving" field.</summary>
+  public const int FreezeParticleInvolvingFieldNumber = 32;
+  private global::CUserMsg_ParticleManager.Types.FreezeParticleInvolving freezeParticleInvolving_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.FreezeParticleInvolving FreezeParticleInvolving {
+    get { return freezeParticleInvolving_; }
+    set {
+      freezeParticleInvolving_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "add_modellist_override_element" field.</summary>
+  public const int AddModellistOverrideElementFieldNumber = 33;
+  private global::CUserMsg_ParticleManager.Types.AddModellistOverrideElement addModellistOverrideElement_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.AddModellistOverrideElement AddModellistOverrideElement {
+    get { return addModellistOverrideElement_; }
+    set {
+      addModellistOverrideElement_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "clear_modellist_override" field.</summary>
+  public const int ClearModellistOverrideFieldNumber = 34;
+  private global::CUserMsg_ParticleManager.Types.ClearModellistOverride clearModellistOverride_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.ClearModellistOverride ClearModellistOverride {
+    get { return clearModellistOverride_; }
+    set {
+      clearModellistOverride_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "create_physics_sim" field.</summary>
+  public const int CreatePhysicsSimFieldNumber = 35;
+  private global::CUserMsg_ParticleManager.Types.CreatePhysicsSim createPhysicsSim_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.CreatePhysicsSim CreatePhysicsSim {
+    get { return createPhysicsSim_; }
+    set {
+      createPhysicsSim_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "destroy_physics_sim" field.</summary>
+  public const int DestroyPhysicsSimFieldNumber = 36;
+  private global::CUserMsg_ParticleManager.Types.DestroyPhysicsSim destroyPhysicsSim_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.DestroyPhysicsSim DestroyPhysicsSim {
+    get { return destroyPhysicsSim_; }
+    set {
+      destroyPhysicsSim_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_vdata" field.</summary>
+  public const int SetVdataFieldNumber = 37;
+  private global::CUserMsg_ParticleManager.Types.SetVData setVdata_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetVData SetVdata {
+    get { return setVdata_; }
+    set {
+      setVdata_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_material_override" field.</summary>
+  public const int SetMaterialOverrideFieldNumber = 38;
+  private global::CUserMsg_ParticleManager.Types.SetMaterialOverride setMaterialOverride_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetMaterialOverride SetMaterialOverride {
+    get { return setMaterialOverride_; }
+    set {
+      setMaterialOverride_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "add_fan" field.</summary>
+  public const int AddFanFieldNumber = 39;
+  private global::CUserMsg_ParticleManager.Types.AddFan addFan_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.AddFan AddFan {
+    get { return addFan_; }
+    set {
+      addFan_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "update_fan" field.</summary>
+  public const int UpdateFanFieldNumber = 40;
+  private global::CUserMsg_ParticleManager.Types.UpdateFan updateFan_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.UpdateFan UpdateFan {
+    get { return updateFan_; }
+    set {
+      updateFan_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "set_particle_cluster_growth" field.</summary>
+  public const int SetParticleClusterGrowthFieldNumber = 41;
+  private global::CUserMsg_ParticleManager.Types.SetParticleClusterGrowth setParticleClusterGrowth_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.SetParticleClusterGrowth SetParticleClusterGrowth {
+    get { return setParticleClusterGrowth_; }
+    set {
+      setParticleClusterGrowth_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "remove_fan" field.</summary>
+  public const int RemoveFanFieldNumber = 42;
+  private global::CUserMsg_ParticleManager.Types.RemoveFan removeFan_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CUserMsg_ParticleManager.Types.RemoveFan RemoveFan {
+    get { return removeFan_; }
+    set {
+      removeFan_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CUserMsg_ParticleManager);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public bool Equals(CUserMsg_ParticleManager other) {

@@ -9,10 +9,8 @@ using scg = global::System.Collections.Generic;
 public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CUserMsg_ParticleManager>
     , pb::IBufferMessage
 {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0059")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-    [pbr::GeneratedCode("protoc", null)]
     public static partial class Types {
         /// <summary>
         /// Attaches one control point of a particle to an entity. The fields give the handle, the
@@ -39,13 +37,13 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pb::MessageParser<UpdateParticleEnt> Parser { get { return _parser; } }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
                 // The index must match this message's position among the nested types in the
                 // descriptor.
@@ -55,7 +53,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             pbr::MessageDescriptor pb::IMessage.Descriptor {
                 get { return Descriptor; }
             }
@@ -63,14 +61,14 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public UpdateParticleEnt() {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public UpdateParticleEnt(UpdateParticleEnt other) : this() {
                 // Copying the presence bits keeps the clone's Has* results identical to the
                 // original, including fields explicitly set to their defaults.
@@ -92,7 +90,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public UpdateParticleEnt Clone() {
                 return new UpdateParticleEnt(this);
             }
@@ -105,7 +103,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public int ControlPoint {
                 // Returns the default whenever bit 1 is clear, even if controlPoint_ still holds
                 // an older value after ClearControlPoint.
@@ -121,7 +119,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public bool HasControlPoint {
                 get { return (_hasBits0 & 1) != 0; }
             }
@@ -129,7 +127,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void ClearControlPoint() {
                 // Only the presence bit is cleared. The stored value is left in place but hidden
                 // by the getter.
@@ -150,7 +148,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public uint EntityHandle {
                 get { if ((_hasBits0 & 2) != 0) { return entityHandle_; } else { return EntityHandleDefaultValue; } }
                 set {
@@ -162,7 +160,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public bool HasEntityHandle {
                 get { return (_hasBits0 & 2) != 0; }
             }
@@ -170,7 +168,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void ClearEntityHandle() {
                 // Clearing makes EntityHandle read back as 16777215, not 0.
                 _hasBits0 &= ~2;
@@ -184,7 +182,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public int AttachType {
                 get { if ((_hasBits0 & 4) != 0) { return attachType_; } else { return AttachTypeDefaultValue; } }
                 set {
@@ -196,7 +194,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public bool HasAttachType {
                 get { return (_hasBits0 & 4) != 0; }
             }
@@ -204,7 +202,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void ClearAttachType() {
                 _hasBits0 &= ~4;
             }
@@ -217,7 +215,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public int Attachment {
                 get { if ((_hasBits0 & 8) != 0) { return attachment_; } else { return AttachmentDefaultValue; } }
                 set {
@@ -229,7 +227,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public bool HasAttachment {
                 get { return (_hasBits0 & 8) != 0; }
             }
@@ -237,7 +235,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void ClearAttachment() {
                 _hasBits0 &= ~8;
             }
@@ -248,7 +246,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public global::CMsgVector FallbackPosition {
                 // May be null. Null means the field is absent on the wire and in Equals.
                 get { return fallbackPosition_; }
@@ -267,7 +265,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public bool IncludeWearables {
                 get { if ((_hasBits0 & 16) != 0) { return includeWearables_; } else { return IncludeWearablesDefaultValue; } }
                 set {
@@ -279,7 +277,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public bool HasIncludeWearables {
                 get { return (_hasBits0 & 16) != 0; }
             }
@@ -287,7 +285,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void ClearIncludeWearables() {
                 _hasBits0 &= ~16;
             }
@@ -298,7 +296,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public global::CMsgVector OffsetPosition {
                 get { return offsetPosition_; }
                 set {
@@ -313,7 +311,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public global::CMsgQAngle OffsetAngles {
                 get { return offsetAngles_; }
                 set {
@@ -325,14 +323,14 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public override bool Equals(object other) {
                 return Equals(other as UpdateParticleEnt);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public bool Equals(UpdateParticleEnt other) {
                 if (ReferenceEquals(other, null)) {
                     return false;
@@ -359,7 +357,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public override int GetHashCode() {
                 // Hashing is done with XOR over the present fields. Swapping equal-valued fields
                 // does not change the hash, which is allowed but can cause collisions.
@@ -383,7 +381,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public override string ToString() {
                 // Produces a JSON-style text meant for diagnostics, not a stable wire format.
                 return pb::JsonFormatter.ToDiagnosticString(this);
@@ -392,7 +390,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void WriteTo(pb::CodedOutputStream output) {
                 // Delegates to InternalWriteTo through the buffer-based writer.
                 output.WriteRawMessage(this);
@@ -400,7 +398,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
               // Fields are written in ascending field number, followed by unknown fields.
               // CalculateSize must add exactly the same terms in the same conditions.
@@ -452,7 +450,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public int CalculateSize() {
                 // The result must match exactly what InternalWriteTo emits, because callers use it
                 // to size buffers and nested length prefixes.
@@ -494,7 +492,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void MergeFrom(UpdateParticleEnt other) {
                 // A null source is a no-op, not an error.
                 if (other == null) {
@@ -545,7 +543,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void MergeFrom(pb::CodedInputStream input) {
                 // Reading goes through InternalMergeFrom. Values already in this message are
                 // overwritten or merged, not reset first.
@@ -554,7 +552,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
               uint tag;
               // ReadTag returns 0 at the end of the input or of the current nested message, which
@@ -636,13 +634,13 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pb::MessageParser<UpdateParticleSetFrozen> Parser { get { return _parser; } }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
                 // The index must match this message's position among the nested types in the
                 // descriptor.
@@ -652,7 +650,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             pbr::MessageDescriptor pb::IMessage.Descriptor {
                 get { return Descriptor; }
             }
@@ -660,14 +658,14 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public UpdateParticleSetFrozen() {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public UpdateParticleSetFrozen(UpdateParticleSetFrozen other) : this() {
                 // Copies the presence bits so the clone serializes the same fields as the
                 // original.
@@ -680,7 +678,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public UpdateParticleSetFrozen Clone() {
                 return new UpdateParticleSetFrozen(this);
             }
@@ -697,7 +695,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public bool SetFrozen {
                 // Returns the default unless bit 1 is set.
                 get { if ((_hasBits0 & 1) != 0) { return setFrozen_; } else { return SetFrozenDefaultValue; } }
@@ -710,7 +708,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public bool HasSetFrozen {
                 get { return (_hasBits0 & 1) != 0; }
             }
@@ -718,7 +716,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void ClearSetFrozen() {
                 _hasBits0 &= ~1;
             }
@@ -735,7 +733,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public float TransitionDuration {
                 // Returns the default unless bit 2 is set.
                 get { if ((_hasBits0 & 2) != 0) { return transitionDuration_; } else { return TransitionDurationDefaultValue; } }
@@ -748,7 +746,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public bool HasTransitionDuration {
                 get { return (_hasBits0 & 2) != 0; }
             }
@@ -756,7 +754,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void ClearTransitionDuration() {
                 // Only the presence bit is cleared. The old value stays stored but unread.
                 _hasBits0 &= ~2;
@@ -765,14 +763,14 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public override bool Equals(object other) {
                 return Equals(other as UpdateParticleSetFrozen);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public bool Equals(UpdateParticleSetFrozen other) {
                 // Comparing with null is false, never an exception.
                 if (ReferenceEquals(other, null)) {
@@ -792,7 +790,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public override int GetHashCode() {
                 int hash = 1;
                 if (HasSetFrozen) hash ^= SetFrozen.GetHashCode();
@@ -808,7 +806,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public override string ToString() {
                 return pb::JsonFormatter.ToDiagnosticString(this);
             }
@@ -816,14 +814,14 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void WriteTo(pb::CodedOutputStream output) {
                 output.WriteRawMessage(this);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
               // Written in field order, followed by unknown fields. This matches the terms in
               // CalculateSize.
@@ -845,7 +843,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public int CalculateSize() {
                 int size = 0;
                 if (HasSetFrozen) {
@@ -867,7 +865,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void MergeFrom(UpdateParticleSetFrozen other) {
                 // A null source is a no-op.
                 if (other == null) {
@@ -887,14 +885,14 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void MergeFrom(pb::CodedInputStream input) {
                 input.ReadRawMessage(this);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
               uint tag;
               while ((tag = input.ReadTag()) != 0) {
@@ -921,6 +919,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
         public sealed partial class UpdateParticleShouldDraw : pb::IMessage<UpdateParticleShouldDraw>
           , pb::IBufferMessage
         {
+            private static readonly pb::MessageParser<UpdateParticleShouldDraw> _parser = new pb::MessageParser<UpdateParticleShouldDraw>(() => new UpdateParticleShouldDraw());
             private pb::UnknownFieldSet _unknownFields;
             /// <summary>
             /// Presence bit for ShouldDraw.
@@ -930,13 +929,13 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pb::MessageParser<UpdateParticleShouldDraw> Parser { get { return _parser; } }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
                 // The index must match this message's position among the nested types in the
                 // descriptor.
@@ -946,7 +945,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             pbr::MessageDescriptor pb::IMessage.Descriptor {
                 get { return Descriptor; }
             }
@@ -954,17 +953,159 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "protoc as of v3.12.x produces code that triggers IDE0079 and IDE0060")]
-            [pbr::GeneratedCode("protoc", null)]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public UpdateParticleShouldDraw() {
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public UpdateParticleShouldDraw(UpdateParticleShouldDraw other) : this() {
+                _hasBits0 = other._hasBits0;
+                shouldDraw_ = other.shouldDraw_;
+                _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public UpdateParticleShouldDraw Clone() {
+                return new UpdateParticleShouldDraw(this);
             }
 
             /// <summary>Field number for the "ShouldDraw" field.</summary>
             public const int ShouldDrawFieldNumber = 1;
 
+            private readonly static bool ShouldDrawDefaultValue = false;
+
             /// <summary>
             /// The value for field 1.
             /// </summary>
             private bool shouldDraw_;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool ShouldDraw {
+                get { if ((_hasBits0 & 1) != 0) { return shouldDraw_; } else { return ShouldDrawDefaultValue; } }
+                set {
+                    _hasBits0 |= 1;
+                    shouldDraw_ = value;
+                }
+            }
+
+            /// <summary>Gets whether the "should_draw" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasShouldDraw {
+                get { return (_hasBits0 & 1) != 0; }
+            }
+
+            /// <summary>Clears the value of the "should_draw" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearShouldDraw() {
+                _hasBits0 &= ~1;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public override bool Equals(object other) {
+                return Equals(other as UpdateParticleShouldDraw);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool Equals(UpdateParticleShouldDraw other) {
+                if (ReferenceEquals(other, null)) {
+                    return false;
+                }
+                if (ReferenceEquals(other, this)) {
+                    return true;
+                }
+                if (ShouldDraw != other.ShouldDraw) return false;
+                return Equals(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public override int GetHashCode() {
+                int hash = 1;
+                if (HasShouldDraw) hash ^= ShouldDraw.GetHashCode();
+                if (_unknownFields != null) {
+                    hash ^= _unknownFields.GetHashCode();
+                }
+                return hash;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public override string ToString() {
+                return pb::JsonFormatter.ToDiagnosticString(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void WriteTo(pb::CodedOutputStream output) {
+                output.WriteRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                if (HasShouldDraw) {
+                    output.WriteRawTag(8);
+                    output.WriteBool(ShouldDraw);
+                }
+                if (_unknownFields != null) {
+                    _unknownFields.WriteTo(ref output);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public int CalculateSize() {
+                int size = 0;
+                if (HasShouldDraw) {
+                    size += 1 + 1;
+                }
+                if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                }
+                return size;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void MergeFrom(UpdateParticleShouldDraw other) {
+                if (other == null) {
+                    return;
+                }
+                if (other.HasShouldDraw) {
+                    ShouldDraw = other.ShouldDraw;
+                }
+                _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void MergeFrom(pb::CodedInputStream input) {
+                input.ReadRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                uint tag;
+                while ((tag = input.ReadTag()) != 0) {
+                    switch(tag) {
+                        default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                        case 8: {
+                            ShouldDraw = input.ReadBool();
+                            break;
+                        }
+                    }
+                }
+            }
         }
     }
     #endregion

@@ -95,10 +95,10 @@ public sealed partial class CEntityMessageRemoveAllDecals : pb::IMessage<CEntity
 
   /// <summary>Field number for the "entity_msg" field.</summary>
   public const int EntityMsgFieldNumber = 2;
-  private global::GameMessages.CEntityMsg entityMsg_;
+  private global::CEntityMsg entityMsg_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::GameMessages.CEntityMsg EntityMsg {
+  public global::CEntityMsg EntityMsg {
     get { return entityMsg_; }
     set {
       entityMsg_ = value;
@@ -205,7 +205,7 @@ public sealed partial class CEntityMessageRemoveAllDecals : pb::IMessage<CEntity
     // other leaves the current value as it is.
     if (other.entityMsg_ != null) {
       if (entityMsg_ == null) {
-        EntityMsg = new global::GameMessages.CEntityMsg();
+        EntityMsg = new global::CEntityMsg();
       }
       EntityMsg.MergeFrom(other.EntityMsg);
     }
@@ -240,7 +240,7 @@ public sealed partial class CEntityMessageRemoveAllDecals : pb::IMessage<CEntity
           // If field 2 appears more than once, each occurrence is merged into the same instance,
           // as the wire format requires for message fields.
           if (entityMsg_ == null) {
-            EntityMsg = new global::GameMessages.CEntityMsg();
+            EntityMsg = new global::CEntityMsg();
           }
           input.ReadMessage(EntityMsg);
           break;
@@ -299,10 +299,10 @@ public sealed partial class CEntityMessagePropagateForce : pb::IMessage<CEntityM
 
   /// <summary>Field number for the "impulse" field.</summary>
   public const int ImpulseFieldNumber = 1;
-  private global::Sharp.Shared.Protobufs.CMsgVector impulse_;
+  private global::CMsgVector impulse_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Sharp.Shared.Protobufs.CMsgVector Impulse {
+  public global::CMsgVector Impulse {
     get { return impulse_; }
     set {
       impulse_ = value;
@@ -311,10 +311,10 @@ public sealed partial class CEntityMessagePropagateForce : pb::IMessage<CEntityM
 
   /// <summary>Field number for the "entity_msg" field.</summary>
   public const int EntityMsgFieldNumber = 2;
-  private global::GameMessages.CEntityMsg entityMsg_;
+  private global::CEntityMsg entityMsg_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::GameMessages.CEntityMsg EntityMsg {
+  public global::CEntityMsg EntityMsg {
     get { return entityMsg_; }
     set {
       entityMsg_ = value;
@@ -407,13 +407,13 @@ public sealed partial class CEntityMessagePropagateForce : pb::IMessage<CEntityM
     // Merging keeps the components already present on this side unless other sets them.
     if (other.impulse_ != null) {
       if (impulse_ == null) {
-        Impulse = new global::Sharp.Shared.Protobufs.CMsgVector();
+        Impulse = new global::CMsgVector();
       }
       Impulse.MergeFrom(other.Impulse);
     }
     if (other.entityMsg_ != null) {
       if (entityMsg_ == null) {
-        EntityMsg = new global::GameMessages.CEntityMsg();
+        EntityMsg = new global::CEntityMsg();
       }
       EntityMsg.MergeFrom(other.EntityMsg);
     }
@@ -437,14 +437,14 @@ public sealed partial class CEntityMessagePropagateForce : pb::IMessage<CEntityM
         case 10: {
           // Repeated occurrences of the impulse field are merged into one vector, not replaced.
           if (impulse_ == null) {
-            Impulse = new global::Sharp.Shared.Protobufs.CMsgVector();
+            Impulse = new global::CMsgVector();
           }
           input.ReadMessage(Impulse);
           break;
         }
         case 18: {
           if (entityMsg_ == null) {
-            EntityMsg = new global::GameMessages.CEntityMsg();
+            EntityMsg = new global::CEntityMsg();
           }
           input.ReadMessage(EntityMsg);
           break;

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace SteamDatagramRelay {
   #region Messages
   /// <summary>
   ///  Particles
@@ -71,31 +70,31 @@ namespace SteamDatagramRelay {
           // unset are kept.
           if (other.boundsMins_ != null) {
             if (boundsMins_ == null) {
-              BoundsMins = new global::SteamDatagramRelay.CMsgVector();
+              BoundsMins = new global::CMsgVector();
             }
             BoundsMins.MergeFrom(other.BoundsMins);
           }
           if (other.boundsMaxs_ != null) {
             if (boundsMaxs_ == null) {
-              BoundsMaxs = new global::SteamDatagramRelay.CMsgVector();
+              BoundsMaxs = new global::CMsgVector();
             }
             BoundsMaxs.MergeFrom(other.BoundsMaxs);
           }
           if (other.fanOrigin_ != null) {
             if (fanOrigin_ == null) {
-              FanOrigin = new global::SteamDatagramRelay.CMsgVector();
+              FanOrigin = new global::CMsgVector();
             }
             FanOrigin.MergeFrom(other.FanOrigin);
           }
           if (other.fanOriginOffset_ != null) {
             if (fanOriginOffset_ == null) {
-              FanOriginOffset = new global::SteamDatagramRelay.CMsgVector();
+              FanOriginOffset = new global::CMsgVector();
             }
             FanOriginOffset.MergeFrom(other.FanOriginOffset);
           }
           if (other.fanDirection_ != null) {
             if (fanDirection_ == null) {
-              FanDirection = new global::SteamDatagramRelay.CMsgVector();
+              FanDirection = new global::CMsgVector();
             }
             FanDirection.MergeFrom(other.FanDirection);
           }
@@ -170,35 +169,35 @@ namespace SteamDatagramRelay {
               // instead of replacing it.
               case 18: {
                 if (boundsMins_ == null) {
-                  BoundsMins = new global::SteamDatagramRelay.CMsgVector();
+                  BoundsMins = new global::CMsgVector();
                 }
                 input.ReadMessage(BoundsMins);
                 break;
               }
               case 26: {
                 if (boundsMaxs_ == null) {
-                  BoundsMaxs = new global::SteamDatagramRelay.CMsgVector();
+                  BoundsMaxs = new global::CMsgVector();
                 }
                 input.ReadMessage(BoundsMaxs);
                 break;
               }
               case 34: {
                 if (fanOrigin_ == null) {
-                  FanOrigin = new global::SteamDatagramRelay.CMsgVector();
+                  FanOrigin = new global::CMsgVector();
                 }
                 input.ReadMessage(FanOrigin);
                 break;
               }
               case 42: {
                 if (fanOriginOffset_ == null) {
-                  FanOriginOffset = new global::SteamDatagramRelay.CMsgVector();
+                  FanOriginOffset = new global::CMsgVector();
                 }
                 input.ReadMessage(FanOriginOffset);
                 break;
               }
               case 50: {
                 if (fanDirection_ == null) {
-                  FanDirection = new global::SteamDatagramRelay.CMsgVector();
+                  FanDirection = new global::CMsgVector();
                 }
                 input.ReadMessage(FanDirection);
                 break;
@@ -416,7 +415,7 @@ namespace SteamDatagramRelay {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::SteamDatagramRelay.CUserMsg_ParticleManager.Descriptor.NestedTypes[global::SteamDatagramRelay.CUserMsg_ParticleManager.DestroyPhysicsSimFieldNumber]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[global::CUserMsg_ParticleManager.DestroyPhysicsSimFieldNumber]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -619,19 +618,19 @@ namespace SteamDatagramRelay {
           // This avoids sharing, and sub-fields already set here stay unless other sets them.
           if (other.fanOrigin_ != null) {
             if (fanOrigin_ == null) {
-              FanOrigin = new global::SteamDatagramRelay.CMsgVector();
+              FanOrigin = new global::CMsgVector();
             }
             FanOrigin.MergeFrom(other.FanOrigin);
           }
           if (other.fanOriginOffset_ != null) {
             if (fanOriginOffset_ == null) {
-              FanOriginOffset = new global::SteamDatagramRelay.CMsgVector();
+              FanOriginOffset = new global::CMsgVector();
             }
             FanOriginOffset.MergeFrom(other.FanOriginOffset);
           }
           if (other.fanDirection_ != null) {
             if (fanDirection_ == null) {
-              FanDirection = new global::SteamDatagramRelay.CMsgVector();
+              FanDirection = new global::CMsgVector();
             }
             FanDirection.MergeFrom(other.FanDirection);
           }
@@ -640,13 +639,13 @@ namespace SteamDatagramRelay {
           }
           if (other.boundsMins_ != null) {
             if (boundsMins_ == null) {
-              BoundsMins = new global::SteamDatagramRelay.CMsgVector();
+              BoundsMins = new global::CMsgVector();
             }
             BoundsMins.MergeFrom(other.BoundsMins);
           }
           if (other.boundsMaxs_ != null) {
             if (boundsMaxs_ == null) {
-              BoundsMaxs = new global::SteamDatagramRelay.CMsgVector();
+              BoundsMaxs = new global::CMsgVector();
             }
             BoundsMaxs.MergeFrom(other.BoundsMaxs);
           }
@@ -683,35 +682,35 @@ namespace SteamDatagramRelay {
               // the earlier occurrence.
               case 18: {
                 if (fanOrigin_ == null) {
-                  FanOrigin = new global::SteamDatagramRelay.CMsgVector();
+                  FanOrigin = new global::CMsgVector();
                 }
                 input.ReadMessage(FanOrigin);
                 break;
               }
               case 26: {
                 if (fanOriginOffset_ == null) {
-                  FanOriginOffset = new global::SteamDatagramRelay.CMsgVector();
+                  FanOriginOffset = new global::CMsgVector();
                 }
                 input.ReadMessage(FanOriginOffset);
                 break;
               }
               case 34: {
                 if (fanDirection_ == null) {
-                  FanDirection = new global::SteamDatagramRelay.CMsgVector();
+                  FanDirection = new global::CMsgVector();
                 }
                 input.ReadMessage(FanDirection);
                 break;
               }
               case 42: {
                 if (boundsMins_ == null) {
-                  BoundsMins = new global::SteamDatagramRelay.CMsgVector();
+                  BoundsMins = new global::CMsgVector();
                 }
                 input.ReadMessage(BoundsMins);
                 break;
               }
               case 50: {
                 if (boundsMaxs_ == null) {
-                  BoundsMaxs = new global::SteamDatagramRelay.CMsgVector();
+                  BoundsMaxs = new global::CMsgVector();
                 }
                 input.ReadMessage(BoundsMaxs);
                 break;
@@ -748,7 +747,7 @@ namespace SteamDatagramRelay {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::SteamDatagramRelay.CUserMsg_ParticleManager.Descriptor.NestedTypes[global::SteamDatagramRelay.CUserMsg_ParticleManager.SetVdataFieldNumber]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[global::CUserMsg_ParticleManager.SetVdataFieldNumber]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -884,5 +883,4 @@ namespace SteamDatagramRelay {
     }
   }
   #endregion
-}
 #endregion Designer generated code

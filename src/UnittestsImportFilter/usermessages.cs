@@ -1,5 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace UnittestsImportFilter;
 
 public sealed partial class CUserMessageAchievementEvent : global::Google.Protobuf.IMessage<CUserMessageAchievementEvent>, global::Google.Protobuf.IBufferMessage
 {

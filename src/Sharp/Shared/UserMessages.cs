@@ -6,7 +6,6 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 
-namespace Sharp.Shared;
 
 public sealed class CUserMessageHudMsg : IMessage<CUserMessageHudMsg>, IMessage, IEquatable<CUserMessageHudMsg>, IDeepCloneable<CUserMessageHudMsg>, IBufferMessage
 {

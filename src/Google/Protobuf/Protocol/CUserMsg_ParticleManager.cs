@@ -5,23 +5,231 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Google.Protobuf.Protocol {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CUserMsg_ParticleManager> {
     /// <summary>Container for nested types declared in the CUserMsg_ParticleManager message type.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static partial class Types {
       public sealed partial class SetMaterialOverride : pb::IMessage<SetMaterialOverride>
           , pb::IBufferMessage
       {
         private static readonly pb::MessageParser<SetMaterialOverride> _parser = new pb::MessageParser<SetMaterialOverride>(() => new SetMaterialOverride());
+        private pb::UnknownFieldSet _unknownFields;
+        private int _hasBits0;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pb::MessageParser<SetMaterialOverride> Parser { get { return _parser; } }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pbr::MessageDescriptor Descriptor {
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[34]; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public SetMaterialOverride() {
+          OnConstruction();
+        }
+
+        partial void OnConstruction();
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public SetMaterialOverride(SetMaterialOverride other) : this() {
+          _hasBits0 = other._hasBits0;
+          materialName_ = other.materialName_;
+          includeChildren_ = other.includeChildren_;
+          _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public SetMaterialOverride Clone() {
+          return new SetMaterialOverride(this);
+        }
+
+        /// <summary>Field number for the "material_name" field.</summary>
+        public const int MaterialNameFieldNumber = 1;
         private static readonly string MaterialNameDefaultValue = "";
+        private string materialName_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string MaterialName {
+          get { return materialName_ ?? MaterialNameDefaultValue; }
+          set {
+            materialName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
+        /// <summary>Gets whether the "material_name" field is set</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool HasMaterialName {
+          get { return materialName_ != null; }
+        }
+        /// <summary>Clears the value of the "material_name" field</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void ClearMaterialName() {
+          materialName_ = null;
+        }
+
+        /// <summary>Field number for the "include_children" field.</summary>
+        public const int IncludeChildrenFieldNumber = 2;
         private static readonly bool IncludeChildrenDefaultValue = false;
+
+        private bool includeChildren_;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool IncludeChildren {
+          get { if ((_hasBits0 & 1) != 0) { return includeChildren_; } else { return IncludeChildrenDefaultValue; } }
+          set {
+            _hasBits0 |= 1;
+            includeChildren_ = value;
+          }
+        }
+
+        /// <summary>Gets whether the "include_children" field is set</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool HasIncludeChildren {
+          get { return (_hasBits0 & 1) != 0; }
+        }
+
+        /// <summary>Clears the value of the "include_children" field</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void ClearIncludeChildren() {
+          _hasBits0 &= ~1;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override bool Equals(object other) {
+          return Equals(other as SetMaterialOverride);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool Equals(SetMaterialOverride other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          if (MaterialName != other.MaterialName) return false;
+          if (IncludeChildren != other.IncludeChildren) return false;
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (HasMaterialName) hash ^= MaterialName.GetHashCode();
+          if (HasIncludeChildren) hash ^= IncludeChildren.GetHashCode();
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString() {
+          return pb::JsonFormatter.ToDiagnosticString(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+          output.WriteRawMessage(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (HasMaterialName) {
+            output.WriteRawTag(10);
+            output.WriteString(MaterialName);
+          }
+          if (HasIncludeChildren) {
+            output.WriteRawTag(16);
+            output.WriteBool(IncludeChildren);
+          }
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(ref output);
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize() {
+          int size = 0;
+          if (HasMaterialName) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(MaterialName);
+          }
+          if (HasIncludeChildren) {
+            size += 1 + 1;
+          }
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(SetMaterialOverride other) {
+          if (other == null) {
+            return;
+          }
+          if (other.HasMaterialName) {
+            MaterialName = other.MaterialName;
+          }
+          if (other.HasIncludeChildren) {
+            IncludeChildren = other.IncludeChildren;
+          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          input.ReadRawMessage(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+            switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                break;
+              case 10: {
+                MaterialName = input.ReadString();
+                break;
+              }
+              case 16: {
+                IncludeChildren = input.ReadBool();
+                break;
+              }
+            }
+          }
+        }
       }
 
       public sealed partial class AddFan : pb::IMessage<AddFan>
@@ -42,23 +250,23 @@ namespace Google.Protobuf.Protocol {
 
         /// <summary>Field number for the "bounds_mins" field.</summary>
         public const int BoundsMinsFieldNumber = 2;
-        private global::Google.Protobuf.Protocol.CMsgVector boundsMins_;
+        private global::CMsgVector boundsMins_;
 
         /// <summary>Field number for the "bounds_maxs" field.</summary>
         public const int BoundsMaxsFieldNumber = 3;
-        private global::Google.Protobuf.Protocol.CMsgVector boundsMaxs_;
+        private global::CMsgVector boundsMaxs_;
 
         /// <summary>Field number for the "fan_origin" field.</summary>
         public const int FanOriginFieldNumber = 4;
-        private global::Google.Protobuf.Protocol.CMsgVector fanOrigin_;
+        private global::CMsgVector fanOrigin_;
 
         /// <summary>Field number for the "fan_origin_offset" field.</summary>
         public const int FanOriginOffsetFieldNumber = 5;
-        private global::Google.Protobuf.Protocol.CMsgVector fanOriginOffset_;
+        private global::CMsgVector fanOriginOffset_;
 
         /// <summary>Field number for the "fan_direction" field.</summary>
         public const int FanDirectionFieldNumber = 6;
-        private global::Google.Protobuf.Protocol.CMsgVector fanDirection_;
+        private global::CMsgVector fanDirection_;
 
         /// <summary>Field number for the "force" field.</summary>
         public const int ForceFieldNumber = 7;
@@ -108,32 +316,6 @@ namespace Google.Protobuf.Protocol {
         public const int AttachmentNameFieldNumber = 18;
         private string attachmentName_;
 
-        /// <summary>
-        /// The shared parser builds each message from an empty instance, with every has-bit clear.
-        /// </summary>
-        private static readonly pb::MessageParser<AddFan> _parser = new pb::MessageParser<AddFan>(() => new AddFan());
-        /// <summary>
-        /// These defaults are returned by the getters only while the matching has-bit is clear.
-        /// They are never written to the wire, because an unset field is skipped.
-        /// </summary>
-        private static readonly bool ActiveDefaultValue = true;
-        private static readonly float ForceDefaultValue = 100F;
-        private static readonly string FanForceCurveDefaultValue = "";
-        private static readonly bool FalloffDefaultValue = false;
-        private static readonly bool PullTowardsPointDefaultValue = false;
-        private static readonly float CurveMinDistDefaultValue = 0.1F;
-        private static readonly float CurveMaxDistDefaultValue = 200F;
-        private static readonly uint FanTypeDefaultValue = 0;
-        private static readonly float ConeStartRadiusDefaultValue = 100F;
-        private static readonly float ConeEndRadiusDefaultValue = 300F;
-        private static readonly float ConeLengthDefaultValue = 0F;
-        /// <summary>
-        /// Returned by EntityHandle while the field is unset. Setting the value explicitly, even to
-        /// this same number, marks the field as present, and it is then serialized.
-        /// </summary>
-        private static readonly uint EntityHandleDefaultValue = 16777215;
-        private static readonly string AttachmentNameDefaultValue = "";
-
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -143,7 +325,7 @@ namespace Google.Protobuf.Protocol {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Google.Protobuf.Protocol.CUserMsg_ParticleManager.Descriptor.NestedTypes[CreatePhysicsSimFieldNumber]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[CreatePhysicsSimFieldNumber]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -201,8 +383,8 @@ namespace Google.Protobuf.Protocol {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public bool Active {
-          // An unset field reads as true, not false. Because of this, HasActive is the only way to
-          // tell "explicitly true" from "absent".
+          // An unset field reads as false. Because of this, HasActive is the only way to
+          // tell "explicitly false" from "absent".
           get { if ((_hasBits0 & 1) != 0) { return active_; } else { return ActiveDefaultValue; } }
           set {
             // The bit is set even when the value equals the default, so the field will be written.
@@ -230,7 +412,7 @@ namespace Google.Protobuf.Protocol {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Google.Protobuf.Protocol.CMsgVector BoundsMins {
+        public global::CMsgVector BoundsMins {
           // The vector getters return null when absent and give no default instance. Callers must
           // check for null before reading the components.
           get { return boundsMins_; }
@@ -244,7 +426,7 @@ namespace Google.Protobuf.Protocol {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Google.Protobuf.Protocol.CMsgVector BoundsMaxs {
+        public global::CMsgVector BoundsMaxs {
           get { return boundsMaxs_; }
           set {
             boundsMaxs_ = value;
@@ -254,7 +436,7 @@ namespace Google.Protobuf.Protocol {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Google.Protobuf.Protocol.CMsgVector FanOrigin {
+        public global::CMsgVector FanOrigin {
           get { return fanOrigin_; }
           set {
             fanOrigin_ = value;
@@ -264,7 +446,7 @@ namespace Google.Protobuf.Protocol {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Google.Protobuf.Protocol.CMsgVector FanOriginOffset {
+        public global::CMsgVector FanOriginOffset {
           get { return fanOriginOffset_; }
           set {
             fanOriginOffset_ = value;
@@ -274,7 +456,7 @@ namespace Google.Protobuf.Protocol {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Google.Protobuf.Protocol.CMsgVector FanDirection {
+        public global::CMsgVector FanDirection {
           get { return fanDirection_; }
           set {
             fanDirection_ = value;
@@ -285,7 +467,6 @@ namespace Google.Protobuf.Protocol {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public float Force {
-          // An unset Force reads as 100, not 0.
           get { if ((_hasBits0 & 2) != 0) { return force_; } else { return ForceDefaultValue; } }
           set {
             _hasBits0 |= 2;
@@ -857,6 +1038,5 @@ namespace Google.Protobuf.Protocol {
       }
     }
   }
-}
 
 #endregion Designer generated code

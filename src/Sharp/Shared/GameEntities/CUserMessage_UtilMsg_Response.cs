@@ -1,7 +1,6 @@
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 
-namespace Sharp.Shared.GameEntities;
 
 /// <summary>
 /// A proto2-style message with explicit presence: each scalar tracks whether it was set, apart from
@@ -779,7 +778,7 @@ public sealed class CUserMessage_UtilMsg_Response : IMessage<CUserMessage_UtilMs
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static MessageDescriptor Descriptor
-                => Sharp.Shared.GameEntities.CUserMessage_UtilMsg_Response.Descriptor.NestedTypes[0];
+                => global::CUserMessage_UtilMsg_Response.Descriptor.NestedTypes[0];
 
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

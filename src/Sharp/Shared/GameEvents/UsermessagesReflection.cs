@@ -1,7 +1,6 @@
 using System;
 using Google.Protobuf.Reflection;
 
-namespace Sharp.Shared.GameEvents;
 
 /// <summary>
 /// Holder for reflection information generated from usermessages.proto

@@ -1,6 +1,5 @@
 using Google.Protobuf;
 
-namespace Sharp.Shared.GameSystem;
 
 public sealed partial class CUserMsg_ParticleManager : IExtendableMessage<CUserMsg_ParticleManager>, IBufferMessage
 {
@@ -19,7 +18,7 @@ public sealed partial class CUserMsg_ParticleManager : IExtendableMessage<CUserM
 
             /// <summary>Field number for the "origin" field.</summary>
             public const int OriginFieldNumber = 2;
-            private global::Sharp.Shared.GameSystem.CMsgVector origin_;
+            private global::CMsgVector origin_;
 
             #region Properties
 
@@ -34,7 +33,7 @@ public sealed partial class CUserMsg_ParticleManager : IExtendableMessage<CUserM
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor
             {
-                get { return global::Sharp.Shared.GameSystem.CUserMsg_ParticleManager.Descriptor.NestedTypes[SetMaterialOverrideFieldNumber]; }
+                get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[SetMaterialOverrideFieldNumber]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -110,7 +109,7 @@ public sealed partial class CUserMsg_ParticleManager : IExtendableMessage<CUserM
 
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            public global::Sharp.Shared.GameSystem.CMsgVector Origin
+            public global::CMsgVector Origin
             {
                 get { return origin_; }
                 set
@@ -243,7 +242,7 @@ public sealed partial class CUserMsg_ParticleManager : IExtendableMessage<CUserM
                 {
                     // The target origin is created on demand so that the nested merge combines
                     // fields rather than sharing the other message's instance.
-                    if (origin_ == null) Origin = new global::Sharp.Shared.GameSystem.CMsgVector();
+                    if (origin_ == null) Origin = new global::CMsgVector();
                     Origin.MergeFrom(other.Origin);
                 }
                 // Unknown fields from both messages are combined, and the other message's fields
@@ -289,7 +288,7 @@ public sealed partial class CUserMsg_ParticleManager : IExtendableMessage<CUserM
                                 // parts, as protobuf requires for embedded messages.
                                 if (origin_ == null)
                                 {
-                                    Origin = new global::Sharp.Shared.GameSystem.CMsgVector();
+                                    Origin = new global::CMsgVector();
                                 }
                                 input.ReadMessage(Origin);
                                 break;

@@ -3,7 +3,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 #pragma warning disable 1591, 0612, 3021, 8981
-namespace Sharp.Shared.Protobuf {
 
   #region Messages
 
@@ -305,4 +304,3 @@ namespace Sharp.Shared.Protobuf {
 
   #endregion
 
-}

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Sharp.Shared.Protobuf {
 
   #region Messages
   /// <summary>
@@ -16,11 +15,81 @@ namespace Sharp.Shared.Protobuf {
       public sealed partial class SetParticleFoWProperties : pb::IMessage<SetParticleFoWProperties>
           , pb::IBufferMessage
       {
-        private static readonly pb::MessageParser<global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Types.SetParticleFoWProperties> _parser = new pb::MessageParser<global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Types.SetParticleFoWProperties>(() => new global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Types.SetParticleFoWProperties());
+        private static readonly pb::MessageParser<global::CUserMsg_ParticleManager.Types.SetParticleFoWProperties> _parser = new pb::MessageParser<global::CUserMsg_ParticleManager.Types.SetParticleFoWProperties>(() => new global::CUserMsg_ParticleManager.Types.SetParticleFoWProperties());
+        private pb::UnknownFieldSet _unknownFields;
+        private int _hasBits0;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pb::MessageParser<SetParticleFoWProperties> Parser { get { return _parser; } }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pbr::MessageDescriptor Descriptor {
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[16]; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public SetParticleFoWProperties() {
+          OnConstruction();
+        }
+
+        partial void OnConstruction();
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public SetParticleFoWProperties(SetParticleFoWProperties other) : this() {
+          _hasBits0 = other._hasBits0;
+          fowControlPoint_ = other.fowControlPoint_;
+          fowControlPoint2_ = other.fowControlPoint2_;
+          fowRadius_ = other.fowRadius_;
+          _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public SetParticleFoWProperties Clone() {
+          return new SetParticleFoWProperties(this);
+        }
+
+        /// <summary>Field number for the "fow_control_point" field.</summary>
+        public const int FowControlPointFieldNumber = 1;
         private static readonly int FowControlPointDefaultValue = 0;
 
+        private int fowControlPoint_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int FowControlPoint {
+          get { if ((_hasBits0 & 1) != 0) { return fowControlPoint_; } else { return FowControlPointDefaultValue; } }
+          set {
+            _hasBits0 |= 1;
+            fowControlPoint_ = value;
+          }
+        }
+        /// <summary>Gets whether the "fow_control_point" field is set</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool HasFowControlPoint {
+          get { return (_hasBits0 & 1) != 0; }
+        }
+        /// <summary>Clears the value of the "fow_control_point" field</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void ClearFowControlPoint() {
+          _hasBits0 &= ~1;
+        }
+
+        /// <summary>Field number for the "fow_control_point2" field.</summary>
+        public const int FowControlPoint2FieldNumber = 2;
         private static readonly int FowControlPoint2DefaultValue = 0;
 
+        private int fowControlPoint2_;
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public int FowControlPoint2 {
@@ -43,8 +112,11 @@ namespace Sharp.Shared.Protobuf {
           _hasBits0 &= ~2;
         }
 
+        /// <summary>Field number for the "fow_radius" field.</summary>
+        public const int FowRadiusFieldNumber = 3;
         private static readonly float FowRadiusDefaultValue = 0F;
 
+        private float fowRadius_;
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public float FowRadius {
@@ -204,7 +276,7 @@ namespace Sharp.Shared.Protobuf {
         private pb::UnknownFieldSet _unknownFields;
 
         private int _hasBits0;
-        private static readonly pb::MessageParser<global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Types.SetParticleShouldCheckFoW> _parser = new pb::MessageParser<global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Types.SetParticleShouldCheckFoW>(() => new global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Types.SetParticleShouldCheckFoW());
+        private static readonly pb::MessageParser<global::CUserMsg_ParticleManager.Types.SetParticleShouldCheckFoW> _parser = new pb::MessageParser<global::CUserMsg_ParticleManager.Types.SetParticleShouldCheckFoW>(() => new global::CUserMsg_ParticleManager.Types.SetParticleShouldCheckFoW());
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pb::MessageParser<SetParticleShouldCheckFoW> Parser { get { return _parser; } }
@@ -212,7 +284,7 @@ namespace Sharp.Shared.Protobuf {
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Descriptor.NestedTypes[17]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[17]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -371,7 +443,7 @@ namespace Sharp.Shared.Protobuf {
         private pb::UnknownFieldSet _unknownFields;
 
         private int _hasBits0;
-        private static readonly pb::MessageParser<global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Types.SetControlPointModel> _parser = new pb::MessageParser<global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Types.SetControlPointModel>(() => new global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Types.SetControlPointModel());
+        private static readonly pb::MessageParser<global::CUserMsg_ParticleManager.Types.SetControlPointModel> _parser = new pb::MessageParser<global::CUserMsg_ParticleManager.Types.SetControlPointModel>(() => new global::CUserMsg_ParticleManager.Types.SetControlPointModel());
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pb::MessageParser<SetControlPointModel> Parser { get { return _parser; } }
@@ -379,7 +451,7 @@ namespace Sharp.Shared.Protobuf {
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Descriptor.NestedTypes[18]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[18]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -578,6 +650,7 @@ namespace Sharp.Shared.Protobuf {
       public sealed partial class SetControlPointSnapshot : pb::IMessage<SetControlPointSnapshot>
           , pb::IBufferMessage
       {
+        private static readonly pb::MessageParser<SetControlPointSnapshot> _parser = new pb::MessageParser<SetControlPointSnapshot>(() => new SetControlPointSnapshot());
         private pb::UnknownFieldSet _unknownFields;
 
         private int _hasBits0;
@@ -588,7 +661,7 @@ namespace Sharp.Shared.Protobuf {
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Sharp.Shared.Protobuf.CUserMsg_ParticleManager.Descriptor.NestedTypes[19]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[19]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -619,6 +692,8 @@ namespace Sharp.Shared.Protobuf {
         /// <summary>Field number for the "control_point" field.</summary>
         public const int ControlPointFieldNumber = 1;
 
+        private readonly static int ControlPointDefaultValue = 0;
+
         private int controlPoint_;
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -644,6 +719,8 @@ namespace Sharp.Shared.Protobuf {
 
         /// <summary>Field number for the "snapshot_name" field.</summary>
         public const int SnapshotNameFieldNumber = 2;
+
+        private readonly static string SnapshotNameDefaultValue = "";
 
         private string snapshotName_;
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -697,10 +774,95 @@ namespace Sharp.Shared.Protobuf {
           }
           return hash;
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString() {
+          return pb::JsonFormatter.ToDiagnosticString(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+          output.WriteRawMessage(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (HasControlPoint) {
+            output.WriteRawTag(8);
+            output.WriteInt32(ControlPoint);
+          }
+          if (HasSnapshotName) {
+            output.WriteRawTag(18);
+            output.WriteString(SnapshotName);
+          }
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(ref output);
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize() {
+          int size = 0;
+          if (HasControlPoint) {
+            size += 1 + pb::CodedOutputStream.ComputeInt32Size(ControlPoint);
+          }
+          if (HasSnapshotName) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(SnapshotName);
+          }
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(SetControlPointSnapshot other) {
+          if (other == null) {
+            return;
+          }
+          if (other.HasControlPoint) {
+            ControlPoint = other.ControlPoint;
+          }
+          if (other.HasSnapshotName) {
+            SnapshotName = other.SnapshotName;
+          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          input.ReadRawMessage(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+            switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                break;
+              case 8: {
+                ControlPoint = input.ReadInt32();
+                break;
+              }
+              case 18: {
+                SnapshotName = input.ReadString();
+                break;
+              }
+            }
+          }
+        }
       }
     }
   }
   #endregion
-}
 
 #endregion Designer generated code

@@ -4,8 +4,6 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 
-namespace SwiftSlicer.Protobuf.CSGO
-{
     [DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public sealed class CUserMessage_NotifyResponseFound : IMessage<CUserMessage_NotifyResponseFound>, IMessage, IEquatable<CUserMessage_NotifyResponseFound>, IDeepCloneable<CUserMessage_NotifyResponseFound>, IBufferMessage
@@ -855,4 +853,3 @@ namespace SwiftSlicer.Protobuf.CSGO
 
         private static readonly FieldCodec<uint> _repeated_symbolCriteriaValues_codec = FieldCodec.ForUInt32(90u);
     }
-}
