@@ -32,6 +32,7 @@ using (var shoot = ShootPositionEvent.Get(shootKeys, new CNetMessage(shootEvent)
         + $"eye offsets forward {shoot.EyeForwardOffset}, left {shoot.EyeLeftOffset}, down {shoot.EyeDownOffset}");
 Show(new CSVCMsg_PacketEntities { MaxEntries = 2, UpdatedEntries = 1, ServerTick = 640, EntityData = ByteString.CopyFrom(1, 2, 3), NonTransmittedEntities = new() { HeaderCount = 1, Data = ByteString.CopyFrom(9) } });
 Show(new CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve { GameType = 8, TournamentEvent = new TournamentEvent { EventId = 1, EventName = "Major" } });
+Show(new CUserMsg_ParticleManager { Type = PARTICLE_MESSAGE.GameParticleManagerEventCreate, Index = 1, CreateParticle = new() { ParticleNameIndex = 42 } });
 
 // Writes the message, reads it back with its own parser and prints the JSON.
 static void Show<T>(T message) where T : IMessage<T>, new()
