@@ -8,7 +8,7 @@ using Google.Protobuf.Reflection;
 /// <summary>
 ///     User message carrying chat text sent before the match.
 /// </summary>
-public sealed class CCSUsrMsgPreMatchSayText : IMessage<CCSUsrMsgPreMatchSayText>, IBufferMessage
+public sealed partial class CCSUsrMsgPreMatchSayText : IMessage<CCSUsrMsgPreMatchSayText>, IBufferMessage
 {
     private static readonly MessageParser<CCSUsrMsgPreMatchSayText> _parser = new(() => new CCSUsrMsgPreMatchSayText());
 
@@ -16,19 +16,11 @@ public sealed class CCSUsrMsgPreMatchSayText : IMessage<CCSUsrMsgPreMatchSayText
     private static readonly string TextDefaultValue = "";
     private static readonly bool AllChatDefaultValue = false;
 
-    public const int AccountIdFieldNumber = 1;
-    public const int TextFieldNumber = 2;
-    public const int AllChatFieldNumber = 3;
-
     private UnknownFieldSet _unknownFields;
     private int _hasBits0;
     private uint accountId_;
     private string text_;
     private bool allChat_;
-
-    [DebuggerNonUserCode]
-    [GeneratedCode("protoc", null)]
-    public static MessageParser<CCSUsrMsgPreMatchSayText> Parser => _parser;
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
@@ -54,10 +46,6 @@ public sealed class CCSUsrMsgPreMatchSayText : IMessage<CCSUsrMsgPreMatchSayText
         allChat_ = other.allChat_;
         _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
     }
-
-    [DebuggerNonUserCode]
-    [GeneratedCode("protoc", null)]
-    public CCSUsrMsgPreMatchSayText Clone() => new(this);
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]

@@ -8,21 +8,15 @@ using Google.Protobuf.Reflection;
 /// <summary>
 ///     User message carrying client info.
 /// </summary>
-public sealed class CCSUsrMsg_ClientInfo : IMessage<CCSUsrMsg_ClientInfo>, IBufferMessage
+public sealed partial class CCSUsrMsg_ClientInfo : IMessage<CCSUsrMsg_ClientInfo>, IBufferMessage
 {
     private static readonly MessageParser<CCSUsrMsg_ClientInfo> _parser = new(() => new CCSUsrMsg_ClientInfo());
 
     private static readonly int DummyDefaultValue = 0;
 
-    public const int DummyFieldNumber = 1;
-
     private UnknownFieldSet _unknownFields;
     private int _hasBits0;
     private int dummy_;
-
-    [DebuggerNonUserCode]
-    [GeneratedCode("protoc", null)]
-    public static MessageParser<CCSUsrMsg_ClientInfo> Parser => _parser;
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
@@ -46,10 +40,6 @@ public sealed class CCSUsrMsg_ClientInfo : IMessage<CCSUsrMsg_ClientInfo>, IBuff
         dummy_ = other.dummy_;
         _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
     }
-
-    [DebuggerNonUserCode]
-    [GeneratedCode("protoc", null)]
-    public CCSUsrMsg_ClientInfo Clone() => new(this);
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]

@@ -3,7 +3,7 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 
-public sealed class CCSUsrMsg_PlayerStatsUpdate : IMessage<CCSUsrMsg_PlayerStatsUpdate>, IMessage, IEquatable<CCSUsrMsg_PlayerStatsUpdate>, IDeepCloneable<CCSUsrMsg_PlayerStatsUpdate>, IBufferMessage
+public sealed partial class CCSUsrMsg_PlayerStatsUpdate : IMessage<CCSUsrMsg_PlayerStatsUpdate>, IMessage, IEquatable<CCSUsrMsg_PlayerStatsUpdate>, IDeepCloneable<CCSUsrMsg_PlayerStatsUpdate>, IBufferMessage
 {
     private static readonly MessageParser<CCSUsrMsg_PlayerStatsUpdate> _parser =
         new MessageParser<CCSUsrMsg_PlayerStatsUpdate>(() => new CCSUsrMsg_PlayerStatsUpdate());
@@ -19,11 +19,6 @@ public sealed class CCSUsrMsg_PlayerStatsUpdate : IMessage<CCSUsrMsg_PlayerStats
     private static readonly FieldCodec<Types.Stat> _repeated_stats_codec =
         FieldCodec.ForMessage(34u, Types.Stat.Parser);
 
-    public const int VersionFieldNumber = 1;
-    public const int StatsFieldNumber = 4;
-    public const int EhandleFieldNumber = 5;
-    public const int CrcFieldNumber = 6;
-
     private UnknownFieldSet _unknownFields;
     /// <summary>
     /// Presence bits: 1 = Version, 2 = Ehandle, 4 = Crc. A field is written, hashed and merged only
@@ -34,8 +29,6 @@ public sealed class CCSUsrMsg_PlayerStatsUpdate : IMessage<CCSUsrMsg_PlayerStats
     private readonly RepeatedField<Types.Stat> stats_ = new RepeatedField<Types.Stat>();
     private uint ehandle_;
     private int crc_;
-
-    public static MessageParser<CCSUsrMsg_PlayerStatsUpdate> Parser => _parser;
 
     public static MessageDescriptor Descriptor => Cstrike15UsermessagesReflection.Descriptor.MessageTypes[31];
 
@@ -55,8 +48,6 @@ public sealed class CCSUsrMsg_PlayerStatsUpdate : IMessage<CCSUsrMsg_PlayerStats
         crc_ = other.crc_;
         _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
     }
-
-    public CCSUsrMsg_PlayerStatsUpdate Clone() => new CCSUsrMsg_PlayerStatsUpdate(this);
 
     public int Version
     {
@@ -304,21 +295,18 @@ public sealed class CCSUsrMsg_PlayerStatsUpdate : IMessage<CCSUsrMsg_PlayerStats
         }
     }
 
-    public static class Types
+    public static partial class Types
     {
         /// <summary>
         /// A single stat change: Idx selects the stat and Delta is the amount it changes by. Both
         /// fields are optional and track their presence separately.
         /// </summary>
-        public sealed class Stat : IMessage<Stat>, IMessage, IEquatable<Stat>, IDeepCloneable<Stat>, IBufferMessage
+        public sealed partial class Stat : IMessage<Stat>, IMessage, IEquatable<Stat>, IDeepCloneable<Stat>, IBufferMessage
         {
             private static readonly MessageParser<Stat> _parser = new MessageParser<Stat>(() => new Stat());
 
             private static readonly int IdxDefaultValue = 0;
             private static readonly int DeltaDefaultValue = 0;
-
-            public const int IdxFieldNumber = 1;
-            public const int DeltaFieldNumber = 2;
 
             private UnknownFieldSet _unknownFields;
             /// <summary>
@@ -327,8 +315,6 @@ public sealed class CCSUsrMsg_PlayerStatsUpdate : IMessage<CCSUsrMsg_PlayerStats
             private int _hasBits0;
             private int idx_;
             private int delta_;
-
-            public static MessageParser<Stat> Parser => _parser;
 
             public static MessageDescriptor Descriptor => CCSUsrMsg_PlayerStatsUpdate.Descriptor.NestedTypes[0];
 
@@ -345,8 +331,6 @@ public sealed class CCSUsrMsg_PlayerStatsUpdate : IMessage<CCSUsrMsg_PlayerStats
                 delta_ = other.delta_;
                 _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
             }
-
-            public Stat Clone() => new Stat(this);
 
             public int Idx
             {

@@ -21,11 +21,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public static pb::MessageParser<CCSUsrMsg_RoundEndReportData> Parser { get { return _parser; } }
-
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // Position 56 in the file's message list. This depends on the declaration order in the schema
     // file.
@@ -58,15 +53,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public CCSUsrMsg_RoundEndReportData Clone() {
-    return new CCSUsrMsg_RoundEndReportData(this);
-  }
-
-  /// <summary>Field number for the "initConditions" field.</summary>
-  public const int InitConditionsFieldNumber = 1;
   private global::CCSUsrMsg_RoundEndReportData.Types.InitialConditions initConditions_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -78,8 +64,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
     }
   }
 
-  /// <summary>Field number for the "all_rerEventData" field.</summary>
-  public const int AllRerEventDataFieldNumber = 2;
   /// <summary>
   /// The codec's tag 18 = (2 &lt;&lt; 3) | 2. It is shared by writing, sizing and parsing.
   /// </summary>
@@ -268,11 +252,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public static pb::MessageParser<RerEvent> Parser { get { return _parser; } }
-
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
         // Index 0 in the report's nested types, before InitialConditions at index 1.
         get { return global::CCSUsrMsg_RoundEndReportData.Descriptor.NestedTypes[0]; }
@@ -310,15 +289,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
         _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
       }
 
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public RerEvent Clone() {
-        return new RerEvent(this);
-      }
-
-      /// <summary>Field number for the "timestamp" field.</summary>
-      public const int TimestampFieldNumber = 1;
       private readonly static float TimestampDefaultValue = 0F;
 
       private float timestamp_;
@@ -350,8 +320,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
         _hasBits0 &= ~1;
       }
 
-      /// <summary>Field number for the "terrorist_odds" field.</summary>
-      public const int TerroristOddsFieldNumber = 2;
       private readonly static int TerroristOddsDefaultValue = 0;
 
       private int terroristOdds_;
@@ -381,8 +349,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
         _hasBits0 &= ~2;
       }
 
-      /// <summary>Field number for the "ct_alive" field.</summary>
-      public const int CtAliveFieldNumber = 3;
       private readonly static int CtAliveDefaultValue = 0;
 
       private int ctAlive_;
@@ -412,8 +378,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
         _hasBits0 &= ~4;
       }
 
-      /// <summary>Field number for the "t_alive" field.</summary>
-      public const int TAliveFieldNumber = 4;
       private readonly static int TAliveDefaultValue = 0;
 
       private int tAlive_;
@@ -443,8 +407,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
         _hasBits0 &= ~8;
       }
 
-      /// <summary>Field number for the "victim_data" field.</summary>
-      public const int VictimDataFieldNumber = 5;
       private global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Victim victimData_;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -457,8 +419,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
         }
       }
 
-      /// <summary>Field number for the "objective_data" field.</summary>
-      public const int ObjectiveDataFieldNumber = 6;
       private global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Objective objectiveData_;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -470,8 +430,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
         }
       }
 
-      /// <summary>Field number for the "all_damageData" field.</summary>
-      public const int AllDamageDataFieldNumber = 7;
       /// <summary>
       /// The codec's tag 58 = (7 &lt;&lt; 3) | 2. It must match the case label in
       /// InternalMergeFrom.
@@ -758,11 +716,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
           [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
           [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-          public static pb::MessageParser<Victim> Parser { get { return _parser; } }
-
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-          [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-          [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
           public static pbr::MessageDescriptor Descriptor {
             // Index 0 in RerEvent's nested types.
             get { return global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Descriptor.NestedTypes[0]; }
@@ -798,15 +751,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
           }
 
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-          [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-          [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-          public Victim Clone() {
-            return new Victim(this);
-          }
-
-          /// <summary>Field number for the "team_number" field.</summary>
-          public const int TeamNumberFieldNumber = 1;
           private readonly static int TeamNumberDefaultValue = 0;
 
           private int teamNumber_;
@@ -835,8 +779,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _hasBits0 &= ~1;
           }
 
-          /// <summary>Field number for the "playerslot" field.</summary>
-          public const int PlayerslotFieldNumber = 2;
           /// <summary>
           /// The default is -1, so an unset Playerslot reads as -1 rather than 0.
           /// </summary>
@@ -871,8 +813,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _hasBits0 &= ~2;
           }
 
-          /// <summary>Field number for the "xuid" field.</summary>
-          public const int XuidFieldNumber = 3;
           private readonly static ulong XuidDefaultValue = 0UL;
 
           private ulong xuid_;
@@ -902,8 +842,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _hasBits0 &= ~4;
           }
 
-          /// <summary>Field number for the "color" field.</summary>
-          public const int ColorFieldNumber = 4;
           private readonly static int ColorDefaultValue = 0;
 
           private int color_;
@@ -932,8 +870,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _hasBits0 &= ~8;
           }
 
-          /// <summary>Field number for the "is_bot" field.</summary>
-          public const int IsBotFieldNumber = 5;
           private readonly static bool IsBotDefaultValue = false;
 
           private bool isBot_;
@@ -963,8 +899,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _hasBits0 &= ~16;
           }
 
-          /// <summary>Field number for the "isDead" field.</summary>
-          public const int IsDeadFieldNumber = 6;
           private readonly static bool IsDeadDefaultValue = false;
 
           private bool isDead_;
@@ -1234,11 +1168,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
           [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
           [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-          public static pb::MessageParser<Objective> Parser { get { return _parser; } }
-
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-          [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-          [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
           public static pbr::MessageDescriptor Descriptor {
             // Index 1 in RerEvent's nested types, between Victim and Damage.
             get { return global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Descriptor.NestedTypes[1]; }
@@ -1269,15 +1198,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
           }
 
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-          [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-          [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-          public Objective Clone() {
-            return new Objective(this);
-          }
-
-          /// <summary>Field number for the "type" field.</summary>
-          public const int TypeFieldNumber = 1;
           private readonly static int TypeDefaultValue = 0;
 
           private int type_;
@@ -1462,11 +1382,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
           [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
           [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-          public static pb::MessageParser<Damage> Parser { get { return _parser; } }
-
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-          [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-          [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
           public static pbr::MessageDescriptor Descriptor {
             // Index 2 in RerEvent's nested types, after Victim (0) and Objective (1). This must
             // follow the schema declaration order.
@@ -1504,15 +1419,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
           }
 
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-          [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-          [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-          public Damage Clone() {
-            return new Damage(this);
-          }
-
-          /// <summary>Field number for the "other_playerslot" field.</summary>
-          public const int OtherPlayerslotFieldNumber = 1;
           /// <summary>
           /// The default is -1, not 0, so an unset OtherPlayerslot reads as -1 while an unset
           /// OtherXuid reads as 0.
@@ -1548,8 +1454,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _hasBits0 &= ~1;
           }
 
-          /// <summary>Field number for the "other_xuid" field.</summary>
-          public const int OtherXuidFieldNumber = 2;
           private readonly static ulong OtherXuidDefaultValue = 0UL;
 
           private ulong otherXuid_;
@@ -1579,8 +1483,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _hasBits0 &= ~2;
           }
 
-          /// <summary>Field number for the "health_removed" field.</summary>
-          public const int HealthRemovedFieldNumber = 3;
           private readonly static int HealthRemovedDefaultValue = 0;
 
           private int healthRemoved_;
@@ -1610,8 +1512,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _hasBits0 &= ~4;
           }
 
-          /// <summary>Field number for the "num_hits" field.</summary>
-          public const int NumHitsFieldNumber = 4;
           private readonly static int NumHitsDefaultValue = 0;
 
           private int numHits_;
@@ -1641,8 +1541,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _hasBits0 &= ~8;
           }
 
-          /// <summary>Field number for the "return_health_removed" field.</summary>
-          public const int ReturnHealthRemovedFieldNumber = 5;
           private readonly static int ReturnHealthRemovedDefaultValue = 0;
 
           private int returnHealthRemoved_;
@@ -1672,8 +1570,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
             _hasBits0 &= ~16;
           }
 
-          /// <summary>Field number for the "return_num_hits" field.</summary>
-          public const int ReturnNumHitsFieldNumber = 6;
           private readonly static int ReturnNumHitsDefaultValue = 0;
 
           private int returnNumHits_;
@@ -1954,11 +1850,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public static pb::MessageParser<InitialConditions> Parser { get { return _parser; } }
-
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
         // Index 1 follows RerEvent at index 0 in the parent's nested-type order, which comes from
         // the schema declaration order. Reordering the nested messages in the schema would shift
@@ -1995,15 +1886,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
         _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
       }
 
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public InitialConditions Clone() {
-        return new InitialConditions(this);
-      }
-
-      /// <summary>Field number for the "ct_equip_value" field.</summary>
-      public const int CtEquipValueFieldNumber = 1;
       private readonly static int CtEquipValueDefaultValue = 0;
 
       private int ctEquipValue_;
@@ -2038,8 +1920,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
         _hasBits0 &= ~1;
       }
 
-      /// <summary>Field number for the "t_equip_value" field.</summary>
-      public const int TEquipValueFieldNumber = 2;
       private readonly static int TEquipValueDefaultValue = 0;
 
       private int tEquipValue_;
@@ -2070,8 +1950,6 @@ public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMs
         _hasBits0 &= ~2;
       }
 
-      /// <summary>Field number for the "terrorist_odds" field.</summary>
-      public const int TerroristOddsFieldNumber = 3;
       private readonly static int TerroristOddsDefaultValue = 0;
 
       private int terroristOdds_;

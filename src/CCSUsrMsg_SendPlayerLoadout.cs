@@ -6,7 +6,7 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 
-public sealed class CCSUsrMsg_SendPlayerLoadout : pb::IMessage<CCSUsrMsg_SendPlayerLoadout>
+public sealed partial class CCSUsrMsg_SendPlayerLoadout : pb::IMessage<CCSUsrMsg_SendPlayerLoadout>
     , pb::IBufferMessage
       {
   #region Static members
@@ -21,7 +21,6 @@ public sealed class CCSUsrMsg_SendPlayerLoadout : pb::IMessage<CCSUsrMsg_SendPla
   private static readonly pb::FieldCodec<global::CCSUsrMsg_SendPlayerLoadout.Types.LoadoutItem> _repeated_loadout_codec
       = pb::FieldCodec.ForMessage(10, global::CCSUsrMsg_SendPlayerLoadout.Types.LoadoutItem.Parser);
   private readonly pbc::RepeatedField<global::CCSUsrMsg_SendPlayerLoadout.Types.LoadoutItem> loadout_ = new pbc::RepeatedField<global::CCSUsrMsg_SendPlayerLoadout.Types.LoadoutItem>();
-  public static pb::MessageParser<CCSUsrMsg_SendPlayerLoadout> Parser { get { return _parser; } }
 
   public static pbr::MessageDescriptor Descriptor {
     // This index must match this message's position among the message types of the generated file
@@ -45,19 +44,12 @@ public sealed class CCSUsrMsg_SendPlayerLoadout : pb::IMessage<CCSUsrMsg_SendPla
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
-  public CCSUsrMsg_SendPlayerLoadout Clone() {
-    return new CCSUsrMsg_SendPlayerLoadout(this);
-  }
   #endregion
   #region Fields
-  /// <summary>Field number for the "loadout" field.</summary>
-  public const int LoadoutFieldNumber = 1;
   public pbc::RepeatedField<global::CCSUsrMsg_SendPlayerLoadout.Types.LoadoutItem> Loadout {
     get { return loadout_; }
   }
 
-  /// <summary>Field number for the "playerslot" field.</summary>
-  public const int PlayerslotFieldNumber = 2;
   /// <summary>
   /// Returned while Playerslot is unset. Setting it to -1 still marks it as set, so it is then
   /// written out.
@@ -187,8 +179,8 @@ public sealed class CCSUsrMsg_SendPlayerLoadout : pb::IMessage<CCSUsrMsg_SendPla
   #region Nested types
   /// <summary>Container for nested types declared in the CCSUsrMsg_SendPlayerLoadout message type.</summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public static class Types {
-    public sealed class LoadoutItem : pb::IMessage<LoadoutItem>
+  public static partial class Types {
+    public sealed partial class LoadoutItem : pb::IMessage<LoadoutItem>
         , pb::IBufferMessage
           {
       #region Static members
@@ -200,7 +192,6 @@ public sealed class CCSUsrMsg_SendPlayerLoadout : pb::IMessage<CCSUsrMsg_SendPla
       private int _hasBits0;
 
       private static readonly pb::MessageParser<LoadoutItem> _parser = new pb::MessageParser<LoadoutItem>(() => new LoadoutItem());
-      public static pb::MessageParser<LoadoutItem> Parser { get { return _parser; } }
 
       public static pbr::MessageDescriptor Descriptor {
         get { return global::CCSUsrMsg_SendPlayerLoadout.Descriptor.NestedTypes[0]; }
@@ -224,13 +215,8 @@ public sealed class CCSUsrMsg_SendPlayerLoadout : pb::IMessage<CCSUsrMsg_SendPla
         _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
       }
 
-      public LoadoutItem Clone() {
-        return new LoadoutItem(this);
-      }
       #endregion
       #region Fields
-      /// <summary>Field number for the "econ_item" field.</summary>
-      public const int EconItemFieldNumber = 1;
       private global::CEconItemPreviewDataBlock econItem_;
       public global::CEconItemPreviewDataBlock EconItem {
         get { return econItem_; }
@@ -239,8 +225,6 @@ public sealed class CCSUsrMsg_SendPlayerLoadout : pb::IMessage<CCSUsrMsg_SendPla
         }
       }
 
-      /// <summary>Field number for the "team" field.</summary>
-      public const int TeamFieldNumber = 2;
       private readonly static int TeamDefaultValue = 0;
 
       private int team_;
@@ -260,8 +244,6 @@ public sealed class CCSUsrMsg_SendPlayerLoadout : pb::IMessage<CCSUsrMsg_SendPla
         _hasBits0 &= ~1;
       }
 
-      /// <summary>Field number for the "slot" field.</summary>
-      public const int SlotFieldNumber = 3;
       private readonly static int SlotDefaultValue = 0;
 
       private int slot_;

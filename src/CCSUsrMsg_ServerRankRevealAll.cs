@@ -8,23 +8,16 @@ using Google.Protobuf.Reflection;
 /// <summary>
 ///     User message revealing all ranks on the server.
 /// </summary>
-public sealed class CCSUsrMsg_ServerRankRevealAll : IMessage<CCSUsrMsg_ServerRankRevealAll>, IBufferMessage
+public sealed partial class CCSUsrMsg_ServerRankRevealAll : IMessage<CCSUsrMsg_ServerRankRevealAll>, IBufferMessage
 {
     private static readonly MessageParser<CCSUsrMsg_ServerRankRevealAll> _parser = new(() => new CCSUsrMsg_ServerRankRevealAll());
 
     private static readonly int SecondsTillShutdownDefaultValue = 0;
 
-    public const int SecondsTillShutdownFieldNumber = 1;
-    public const int ReservationFieldNumber = 2;
-
     private UnknownFieldSet _unknownFields;
     private int _hasBits0;
     private int secondsTillShutdown_;
     private CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve reservation_;
-
-    [DebuggerNonUserCode]
-    [GeneratedCode("protoc", null)]
-    public static MessageParser<CCSUsrMsg_ServerRankRevealAll> Parser => _parser;
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
@@ -49,10 +42,6 @@ public sealed class CCSUsrMsg_ServerRankRevealAll : IMessage<CCSUsrMsg_ServerRan
         reservation_ = other.reservation_?.Clone();
         _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
     }
-
-    [DebuggerNonUserCode]
-    [GeneratedCode("protoc", null)]
-    public CCSUsrMsg_ServerRankRevealAll Clone() => new(this);
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]

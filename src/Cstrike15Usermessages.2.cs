@@ -8,7 +8,7 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 #region Messages
-public sealed class CCSUsrMsg_VoteStart : pb::IMessage<CCSUsrMsg_VoteStart>
+public sealed partial class CCSUsrMsg_VoteStart : pb::IMessage<CCSUsrMsg_VoteStart>
     , pb::IBufferMessage
 {
   private pb::UnknownFieldSet _unknownFields;
@@ -16,52 +16,20 @@ public sealed class CCSUsrMsg_VoteStart : pb::IMessage<CCSUsrMsg_VoteStart>
   // Field numbering and has bits for optional fields
   private int _hasBits0;
 
-  /// <summary>
-  /// Field number for the "team" field.
-  /// </summary>
-  public const int TeamFieldNumber = 1;
   private int team_;
 
-  /// <summary>
-  /// Field number for the "player_slot" field.
-  /// </summary>
-  public const int PlayerSlotFieldNumber = 2;
   private int playerSlot_;
 
-  /// <summary>
-  /// Field number for the "vote_type" field.
-  /// </summary>
-  public const int VoteTypeFieldNumber = 3;
   private int voteType_;
 
-  /// <summary>
-  /// Field number for the "disp_str" field.
-  /// </summary>
-  public const int DispStrFieldNumber = 4;
   private string dispStr_;
 
-  /// <summary>
-  /// Field number for the "details_str" field.
-  /// </summary>
-  public const int DetailsStrFieldNumber = 5;
   private string detailsStr_;
 
-  /// <summary>
-  /// Field number for the "other_team_str" field.
-  /// </summary>
-  public const int OtherTeamStrFieldNumber = 6;
   private string otherTeamStr_;
 
-  /// <summary>
-  /// Field number for the "is_yes_no_vote" field.
-  /// </summary>
-  public const int IsYesNoVoteFieldNumber = 7;
   private bool isYesNoVote_;
 
-  /// <summary>
-  /// Field number for the "player_slot_target" field.
-  /// </summary>
-  public const int PlayerSlotTargetFieldNumber = 8;
   private int playerSlotTarget_;
 
   public int Team {
@@ -391,9 +359,6 @@ public sealed class CCSUsrMsg_VoteStart : pb::IMessage<CCSUsrMsg_VoteStart>
   private static readonly bool IsYesNoVoteDefaultValue = false;
   private static readonly int PlayerSlotTargetDefaultValue = -1;
 
-  /// <summary>Parser for this message.</summary>
-  public static pb::MessageParser<CCSUsrMsg_VoteStart> Parser { get { return _parser; } }
-
   /// <summary>Descriptor for this message.</summary>
   public static pbr::MessageDescriptor Descriptor {
     get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[38]; }
@@ -424,13 +389,10 @@ public sealed class CCSUsrMsg_VoteStart : pb::IMessage<CCSUsrMsg_VoteStart>
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
-  public CCSUsrMsg_VoteStart Clone() {
-    return new CCSUsrMsg_VoteStart(this);
-  }
   #endregion
 }
 
-public sealed class CCSUsrMsg_VotePass : pb::IMessage<CCSUsrMsg_VotePass>
+public sealed partial class CCSUsrMsg_VotePass : pb::IMessage<CCSUsrMsg_VotePass>
     , pb::IBufferMessage
 {
   private pb::UnknownFieldSet _unknownFields;
@@ -438,28 +400,12 @@ public sealed class CCSUsrMsg_VotePass : pb::IMessage<CCSUsrMsg_VotePass>
   // Field numbering and has bits for optional fields
   private int _hasBits0;
 
-  /// <summary>
-  /// Field number for the "team" field.
-  /// </summary>
-  public const int TeamFieldNumber = 1;
   private int team_;
 
-  /// <summary>
-  /// Field number for the "vote_type" field.
-  /// </summary>
-  public const int VoteTypeFieldNumber = 2;
   private int voteType_;
 
-  /// <summary>
-  /// Field number for the "disp_str" field.
-  /// </summary>
-  public const int DispStrFieldNumber = 3;
   private string dispStr_;
 
-  /// <summary>
-  /// Field number for the "details_str" field.
-  /// </summary>
-  public const int DetailsStrFieldNumber = 4;
   private string detailsStr_;
 
   public int Team {
@@ -658,9 +604,6 @@ public sealed class CCSUsrMsg_VotePass : pb::IMessage<CCSUsrMsg_VotePass>
   private static readonly string DispStrDefaultValue = "";
   private static readonly string DetailsStrDefaultValue = "";
 
-  /// <summary>Parser for this message.</summary>
-  public static pb::MessageParser<CCSUsrMsg_VotePass> Parser { get { return _parser; } }
-
   /// <summary>Descriptor for this message.</summary>
   public static pbr::MessageDescriptor Descriptor {
     get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[39]; }
@@ -687,9 +630,6 @@ public sealed class CCSUsrMsg_VotePass : pb::IMessage<CCSUsrMsg_VotePass>
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
-  public CCSUsrMsg_VotePass Clone() {
-    return new CCSUsrMsg_VotePass(this);
-  }
   #endregion
 }
 

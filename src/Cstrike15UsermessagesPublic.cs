@@ -27,11 +27,6 @@ public sealed partial class CCSUsrMsg_KillCam : pb::IMessage<CCSUsrMsg_KillCam>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public static pb::MessageParser<CCSUsrMsg_KillCam> Parser { get { return _parser; } }
-
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // The index selects this message's descriptor from the file descriptor's list of message
     // types, so it must follow any reordering of the messages in that file.
@@ -69,15 +64,6 @@ public sealed partial class CCSUsrMsg_KillCam : pb::IMessage<CCSUsrMsg_KillCam>
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public CCSUsrMsg_KillCam Clone() {
-    return new CCSUsrMsg_KillCam(this);
-  }
-
-  /// <summary>Field number for the "obs_mode" field.</summary>
-  public const int ObsModeFieldNumber = 1;
   private readonly static int ObsModeDefaultValue = 0;
 
   private int obsMode_;
@@ -110,8 +96,6 @@ public sealed partial class CCSUsrMsg_KillCam : pb::IMessage<CCSUsrMsg_KillCam>
     _hasBits0 &= ~1;
   }
 
-  /// <summary>Field number for the "firstTarget" field.</summary>
-  public const int FirstTargetFieldNumber = 2;
   /// <summary>
   /// An unset target reads as -1, not 0, so code that tests FirstTarget without HasFirstTarget sees
   /// -1 for a field that was never sent.
@@ -144,8 +128,6 @@ public sealed partial class CCSUsrMsg_KillCam : pb::IMessage<CCSUsrMsg_KillCam>
     _hasBits0 &= ~2;
   }
 
-  /// <summary>Field number for the "secondTarget" field.</summary>
-  public const int SecondTargetFieldNumber = 3;
   /// <summary>
   /// Like FirstTarget, an unset SecondTarget reads as -1; only HasSecondTarget tells an explicit -1
   /// apart from an absent field.
@@ -371,11 +353,6 @@ public sealed partial class CCSUsrMsg_DesiredTimescale : pb::IMessage<CCSUsrMsg_
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public static pb::MessageParser<CCSUsrMsg_DesiredTimescale> Parser { get { return _parser; } }
-
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // This index points into the same descriptor list as its neighbours; the three messages use
     // consecutive indices 26, 27 and 28.
@@ -410,15 +387,6 @@ public sealed partial class CCSUsrMsg_DesiredTimescale : pb::IMessage<CCSUsrMsg_
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public CCSUsrMsg_DesiredTimescale Clone() {
-    return new CCSUsrMsg_DesiredTimescale(this);
-  }
-
-  /// <summary>Field number for the "desiredTimescale" field.</summary>
-  public const int DesiredTimescaleFieldNumber = 1;
   /// <summary>
   /// An unset timescale reads as 0 here; HasDesiredTimescale is the only way to tell an unset value
   /// from an explicit 0.
@@ -451,8 +419,6 @@ public sealed partial class CCSUsrMsg_DesiredTimescale : pb::IMessage<CCSUsrMsg_
     _hasBits0 &= ~1;
   }
 
-  /// <summary>Field number for the "durationRealtimeSec" field.</summary>
-  public const int DurationRealtimeSecFieldNumber = 2;
   /// <summary>
   /// An unset duration reads as 0 seconds; check HasDurationRealtimeSec to tell it apart from an
   /// explicit 0.
@@ -485,8 +451,6 @@ public sealed partial class CCSUsrMsg_DesiredTimescale : pb::IMessage<CCSUsrMsg_
     _hasBits0 &= ~2;
   }
 
-  /// <summary>Field number for the "interpolatorType" field.</summary>
-  public const int InterpolatorTypeFieldNumber = 3;
   private readonly static int InterpolatorTypeDefaultValue = 0;
 
   private int interpolatorType_;
@@ -515,8 +479,6 @@ public sealed partial class CCSUsrMsg_DesiredTimescale : pb::IMessage<CCSUsrMsg_
     _hasBits0 &= ~4;
   }
 
-  /// <summary>Field number for the "startBlendTime" field.</summary>
-  public const int StartBlendTimeFieldNumber = 4;
   /// <summary>
   /// StartBlendTime falls back to 0 when it is unset.
   /// </summary>
@@ -732,11 +694,6 @@ public sealed partial class CCSUsrMsg_CurrentTimescale : pb::IMessage<CCSUsrMsg_
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public static pb::MessageParser<CCSUsrMsg_CurrentTimescale> Parser { get { return _parser; } }
-
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[28]; }
   }
@@ -766,15 +723,6 @@ public sealed partial class CCSUsrMsg_CurrentTimescale : pb::IMessage<CCSUsrMsg_
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public CCSUsrMsg_CurrentTimescale Clone() {
-    return new CCSUsrMsg_CurrentTimescale(this);
-  }
-
-  /// <summary>Field number for the "curTimescale" field.</summary>
-  public const int CurTimescaleFieldNumber = 1;
   /// <summary>
   /// An unset current timescale reads as 0; readers should check HasCurTimescale before treating 0
   /// as a real speed.

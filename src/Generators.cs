@@ -5,32 +5,24 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 
-public sealed class CCSUsrMsg_Shake : IMessage<CCSUsrMsg_Shake>, IMessage, IEquatable<CCSUsrMsg_Shake>, IDeepCloneable<CCSUsrMsg_Shake>, IBufferMessage
+public sealed partial class CCSUsrMsg_Shake : IMessage<CCSUsrMsg_Shake>, IMessage, IEquatable<CCSUsrMsg_Shake>, IDeepCloneable<CCSUsrMsg_Shake>, IBufferMessage
 {
 	private static readonly MessageParser<CCSUsrMsg_Shake> _parser = new MessageParser<CCSUsrMsg_Shake>(() => new CCSUsrMsg_Shake());
 
 	private UnknownFieldSet _unknownFields;
 	private int _hasBits0;
 
-	public const int CommandFieldNumber = 1;
 	private static readonly int CommandDefaultValue = 0;
 	private int command_;
 
-	public const int LocalAmplitudeFieldNumber = 2;
 	private static readonly float LocalAmplitudeDefaultValue = 0f;
 	private float localAmplitude_;
 
-	public const int FrequencyFieldNumber = 3;
 	private static readonly float FrequencyDefaultValue = 0f;
 	private float frequency_;
 
-	public const int DurationFieldNumber = 4;
 	private static readonly float DurationDefaultValue = 0f;
 	private float duration_;
-
-	[DebuggerNonUserCode]
-	[GeneratedCode("protoc", null)]
-	public static MessageParser<CCSUsrMsg_Shake> Parser => _parser;
 
 	[DebuggerNonUserCode]
 	[GeneratedCode("protoc", null)]
@@ -57,10 +49,6 @@ public sealed class CCSUsrMsg_Shake : IMessage<CCSUsrMsg_Shake>, IMessage, IEqua
 		duration_      = other.duration_;
 		_unknownFields = UnknownFieldSet.Clone(other._unknownFields);
 	}
-
-	[DebuggerNonUserCode]
-	[GeneratedCode("protoc", null)]
-	public CCSUsrMsg_Shake Clone() => new CCSUsrMsg_Shake(this);
 
 	[DebuggerNonUserCode]
 	[GeneratedCode("protoc", null)]
@@ -300,31 +288,23 @@ public sealed class CCSUsrMsg_Shake : IMessage<CCSUsrMsg_Shake>, IMessage, IEqua
 	}
 }
 
-public sealed class CCSUsrMsg_Fade : IMessage<CCSUsrMsg_Fade>, IMessage, IEquatable<CCSUsrMsg_Fade>, IDeepCloneable<CCSUsrMsg_Fade>, IBufferMessage
+public sealed partial class CCSUsrMsg_Fade : IMessage<CCSUsrMsg_Fade>, IMessage, IEquatable<CCSUsrMsg_Fade>, IDeepCloneable<CCSUsrMsg_Fade>, IBufferMessage
 {
 	private static readonly MessageParser<CCSUsrMsg_Fade> _parser = new MessageParser<CCSUsrMsg_Fade>(() => new CCSUsrMsg_Fade());
 
 	private UnknownFieldSet _unknownFields;
 	private int _hasBits0;
 
-	public const int DurationFieldNumber = 1;
 	private static readonly int DurationDefaultValue = 0;
 	private int duration_;
 
-	public const int HoldTimeFieldNumber = 2;
 	private static readonly int HoldTimeDefaultValue = 0;
 	private int holdTime_;
 
-	public const int FlagsFieldNumber = 3;
 	private static readonly int FlagsDefaultValue = 0;
 	private int flags_;
 
-	public const int ClrFieldNumber = 4;
 	private CMsgRGBA clr_;
-
-	[DebuggerNonUserCode]
-	[GeneratedCode("protoc", null)]
-	public static MessageParser<CCSUsrMsg_Fade> Parser => _parser;
 
 	[DebuggerNonUserCode]
 	[GeneratedCode("protoc", null)]
@@ -351,10 +331,6 @@ public sealed class CCSUsrMsg_Fade : IMessage<CCSUsrMsg_Fade>, IMessage, IEquata
 		clr_           = other.clr_?.Clone();
 		_unknownFields = UnknownFieldSet.Clone(other._unknownFields);
 	}
-
-	[DebuggerNonUserCode]
-	[GeneratedCode("protoc", null)]
-	public CCSUsrMsg_Fade Clone() => new CCSUsrMsg_Fade(this);
 
 	[DebuggerNonUserCode]
 	[GeneratedCode("protoc", null)]

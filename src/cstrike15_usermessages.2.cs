@@ -13,7 +13,7 @@ using scg = global::System.Collections.Generic;
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRankUpdate>
+public sealed partial class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRankUpdate>
     , pb::IBufferMessage
 {
   /// <summary>
@@ -21,9 +21,6 @@ public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRa
   /// </summary>
   private static readonly pb::MessageParser<CCSUsrMsg_ServerRankUpdate> _parser = new pb::MessageParser<CCSUsrMsg_ServerRankUpdate>(() => new CCSUsrMsg_ServerRankUpdate());
   private pb::UnknownFieldSet _unknownFields;
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  public static pb::MessageParser<CCSUsrMsg_ServerRankUpdate> Parser { get { return _parser; } }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -51,12 +48,6 @@ public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRa
     // list.
     rankUpdate_ = other.rankUpdate_.Clone();
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-  }
-
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  public CCSUsrMsg_ServerRankUpdate Clone() {
-    return new CCSUsrMsg_ServerRankUpdate(this);
   }
 
   /// <summary>Field number for the "rank_update" field.</summary>
@@ -182,12 +173,12 @@ public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRa
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public static class Types {
+  public static partial class Types {
     /// <summary>
     /// One player's rank change. Every field is optional and tracked by a presence bit, so "not
     /// sent" and "sent as 0" can be told apart.
     /// </summary>
-    public sealed class RankUpdate : pb::IMessage<RankUpdate>
+    public sealed partial class RankUpdate : pb::IMessage<RankUpdate>
         , pb::IBufferMessage
     {
       private static readonly pb::MessageParser<RankUpdate> _parser = new pb::MessageParser<RankUpdate>(() => new RankUpdate());
@@ -198,9 +189,6 @@ public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRa
       /// all depend on this mapping.
       /// </summary>
       private int _hasBits0;
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-      public static pb::MessageParser<RankUpdate> Parser { get { return _parser; } }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -236,14 +224,6 @@ public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRa
         _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
       }
 
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-      public RankUpdate Clone() {
-        return new RankUpdate(this);
-      }
-
-      /// <summary>Field number for the "account_id" field.</summary>
-      public const int AccountIdFieldNumber = 1;
       private readonly static int AccountIdDefaultValue = 0;
 
       private int accountId_;
@@ -272,8 +252,6 @@ public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRa
         _hasBits0 &= ~1;
       }
 
-      /// <summary>Field number for the "rank_old" field.</summary>
-      public const int RankOldFieldNumber = 2;
       private readonly static int RankOldDefaultValue = 0;
 
       private int rankOld_;
@@ -299,8 +277,6 @@ public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRa
         _hasBits0 &= ~2;
       }
 
-      /// <summary>Field number for the "rank_new" field.</summary>
-      public const int RankNewFieldNumber = 3;
       private readonly static int RankNewDefaultValue = 0;
 
       private int rankNew_;
@@ -326,8 +302,6 @@ public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRa
         _hasBits0 &= ~4;
       }
 
-      /// <summary>Field number for the "num_wins" field.</summary>
-      public const int NumWinsFieldNumber = 4;
       private readonly static int NumWinsDefaultValue = 0;
 
       private int numWins_;
@@ -353,8 +327,6 @@ public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRa
         _hasBits0 &= ~8;
       }
 
-      /// <summary>Field number for the "rank_change" field.</summary>
-      public const int RankChangeFieldNumber = 5;
       private readonly static float RankChangeDefaultValue = 0F;
 
       private float rankChange_;
@@ -380,8 +352,6 @@ public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRa
         _hasBits0 &= ~16;
       }
 
-      /// <summary>Field number for the "rank_type_id" field.</summary>
-      public const int RankTypeIdFieldNumber = 6;
       private readonly static int RankTypeIdDefaultValue = 0;
 
       private int rankTypeId_;
@@ -626,14 +596,11 @@ public sealed class CCSUsrMsg_ServerRankUpdate : pb::IMessage<CCSUsrMsg_ServerRa
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-public sealed class CCSUsrMsg_XpUpdate : pb::IMessage<CCSUsrMsg_XpUpdate>
+public sealed partial class CCSUsrMsg_XpUpdate : pb::IMessage<CCSUsrMsg_XpUpdate>
     , pb::IBufferMessage
 {
   private static readonly pb::MessageParser<CCSUsrMsg_XpUpdate> _parser = new pb::MessageParser<CCSUsrMsg_XpUpdate>(() => new CCSUsrMsg_XpUpdate());
   private pb::UnknownFieldSet _unknownFields;
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  public static pb::MessageParser<CCSUsrMsg_XpUpdate> Parser { get { return _parser; } }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -661,14 +628,6 @@ public sealed class CCSUsrMsg_XpUpdate : pb::IMessage<CCSUsrMsg_XpUpdate>
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-  public CCSUsrMsg_XpUpdate Clone() {
-    return new CCSUsrMsg_XpUpdate(this);
-  }
-
-  /// <summary>Field number for the "data" field.</summary>
-  public const int DataFieldNumber = 1;
   private global::CMsgGCCstrike15_v2_GC2ServerNotifyXPRewarded data_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]

@@ -1,5 +1,5 @@
 #region Messages
-public sealed class CCSUsrMsg_QuestProgress : global::Google.Protobuf.IMessage<CCSUsrMsg_QuestProgress>
+public sealed partial class CCSUsrMsg_QuestProgress : global::Google.Protobuf.IMessage<CCSUsrMsg_QuestProgress>
     , global::Google.Protobuf.IBufferMessage
 {
     private static readonly global::Google.Protobuf.MessageParser<CCSUsrMsg_QuestProgress> _parser = new global::Google.Protobuf.MessageParser<CCSUsrMsg_QuestProgress>(() => new CCSUsrMsg_QuestProgress());
@@ -15,22 +15,6 @@ public sealed class CCSUsrMsg_QuestProgress : global::Google.Protobuf.IMessage<C
     /// a value equal to its default still counts as present.
     /// </summary>
     private int _hasBits0;
-
-    /// <summary>Field number for the "quest_id" field.</summary>
-    public const int QuestIdFieldNumber = 1;
-    /// <summary>Field number for the "normal_points" field.</summary>
-    public const int NormalPointsFieldNumber = 2;
-    /// <summary>Field number for the "bonus_points" field.</summary>
-    public const int BonusPointsFieldNumber = 3;
-    /// <summary>Field number for the "is_event_quest" field.</summary>
-    public const int IsEventQuestFieldNumber = 4;
-
-    /// <summary>
-    /// Gets the parser.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static global::Google.Protobuf.MessageParser<CCSUsrMsg_QuestProgress> Parser { get { return _parser; } }
 
     /// <summary>Gets the descriptor for this message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -69,13 +53,6 @@ public sealed class CCSUsrMsg_QuestProgress : global::Google.Protobuf.IMessage<C
         // Clone on a null unknown-field set yields null, so a message with no unknown fields does
         // not allocate an empty set.
         _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public CCSUsrMsg_QuestProgress Clone()
-    {
-        return new CCSUsrMsg_QuestProgress(this);
     }
 
     private uint questId_;
@@ -400,22 +377,12 @@ public sealed class CCSUsrMsg_QuestProgress : global::Google.Protobuf.IMessage<C
     }
 }
 
-public sealed class CCSUsrMsg_ScoreLeaderboardData : global::Google.Protobuf.IMessage<CCSUsrMsg_ScoreLeaderboardData>
+public sealed partial class CCSUsrMsg_ScoreLeaderboardData : global::Google.Protobuf.IMessage<CCSUsrMsg_ScoreLeaderboardData>
     , global::Google.Protobuf.IBufferMessage
 {
     private static readonly global::Google.Protobuf.MessageParser<CCSUsrMsg_ScoreLeaderboardData> _parser = new global::Google.Protobuf.MessageParser<CCSUsrMsg_ScoreLeaderboardData>(() => new CCSUsrMsg_ScoreLeaderboardData());
 
     private global::Google.Protobuf.UnknownFieldSet _unknownFields;
-
-    /// <summary>Field number for the "data" field.</summary>
-    public const int DataFieldNumber = 1;
-
-    /// <summary>
-    /// Gets the parser.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static global::Google.Protobuf.MessageParser<CCSUsrMsg_ScoreLeaderboardData> Parser { get { return _parser; } }
 
     /// <summary>Gets the descriptor for this message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -446,13 +413,6 @@ public sealed class CCSUsrMsg_ScoreLeaderboardData : global::Google.Protobuf.IMe
         // changes the source.
         data_ = other.data_ != null ? other.data_.Clone() : null;
         _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public CCSUsrMsg_ScoreLeaderboardData Clone()
-    {
-        return new CCSUsrMsg_ScoreLeaderboardData(this);
     }
 
     private ScoreLeaderboardData data_;
@@ -613,22 +573,12 @@ public sealed class CCSUsrMsg_ScoreLeaderboardData : global::Google.Protobuf.IMe
     }
 }
 
-public sealed class CCSUsrMsg_PlayerDecalDigitalSignature : global::Google.Protobuf.IMessage<CCSUsrMsg_PlayerDecalDigitalSignature>
+public sealed partial class CCSUsrMsg_PlayerDecalDigitalSignature : global::Google.Protobuf.IMessage<CCSUsrMsg_PlayerDecalDigitalSignature>
     , global::Google.Protobuf.IBufferMessage
 {
     private static readonly global::Google.Protobuf.MessageParser<CCSUsrMsg_PlayerDecalDigitalSignature> _parser = new global::Google.Protobuf.MessageParser<CCSUsrMsg_PlayerDecalDigitalSignature>(() => new CCSUsrMsg_PlayerDecalDigitalSignature());
 
     private global::Google.Protobuf.UnknownFieldSet _unknownFields;
-
-    /// <summary>Field number for the "data" field.</summary>
-    public const int DataFieldNumber = 1;
-
-    /// <summary>
-    /// Gets the parser.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static global::Google.Protobuf.MessageParser<CCSUsrMsg_PlayerDecalDigitalSignature> Parser { get { return _parser; } }
 
     /// <summary>Gets the descriptor for this message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -658,13 +608,6 @@ public sealed class CCSUsrMsg_PlayerDecalDigitalSignature : global::Google.Proto
         // The nested message is cloned so that the copy and the source never share mutable state.
         data_ = other.data_ != null ? other.data_.Clone() : null;
         _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public CCSUsrMsg_PlayerDecalDigitalSignature Clone()
-    {
-        return new CCSUsrMsg_PlayerDecalDigitalSignature(this);
     }
 
     private PlayerDecalDigitalSignature data_;

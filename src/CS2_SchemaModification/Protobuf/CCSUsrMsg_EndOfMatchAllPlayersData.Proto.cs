@@ -1,22 +1,17 @@
+using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
-using Sharp.Shared;
 
-namespace CS2_SchemaModification.Protobuf;
 
-public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndOfMatchAllPlayersData>, IEquatable<CCSUsrMsg_EndOfMatchAllPlayersData>, IDeepCloneable<CCSUsrMsg_EndOfMatchAllPlayersData>, IBufferMessage
+public sealed partial class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndOfMatchAllPlayersData>, IEquatable<CCSUsrMsg_EndOfMatchAllPlayersData>, IDeepCloneable<CCSUsrMsg_EndOfMatchAllPlayersData>, IBufferMessage
 {
     private static readonly MessageParser<CCSUsrMsg_EndOfMatchAllPlayersData> _parser = new(() => new CCSUsrMsg_EndOfMatchAllPlayersData());
 
     private UnknownFieldSet _unknownFields;
     private int _hasBits0;
-
-    [DebuggerNonUserCode]
-    [GeneratedCode("protoc", null)]
-    public static MessageParser<CCSUsrMsg_EndOfMatchAllPlayersData> Parser => _parser;
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
@@ -42,15 +37,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
         _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [DebuggerNonUserCode]
-    [GeneratedCode("protoc", null)]
-    public CCSUsrMsg_EndOfMatchAllPlayersData Clone()
-    {
-        return new CCSUsrMsg_EndOfMatchAllPlayersData(this);
-    }
-
-    public const int AllplayerdataFieldNumber = 1;
-
     private static readonly FieldCodec<Types.PlayerData> _repeated_allplayerdata_codec
         = FieldCodec.ForMessage(10u, Types.PlayerData.Parser);
 
@@ -59,8 +45,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public RepeatedField<Types.PlayerData> Allplayerdata => allplayerdata_;
-
-    public const int SceneFieldNumber = 2;
 
     private static readonly int SceneDefaultValue = 0;
 
@@ -248,18 +232,14 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
-    public static class Types
+    public static partial class Types
     {
-        public sealed class Accolade : IMessage<Accolade>, IEquatable<Accolade>, IDeepCloneable<Accolade>, IBufferMessage
+        public sealed partial class Accolade : IMessage<Accolade>, IEquatable<Accolade>, IDeepCloneable<Accolade>, IBufferMessage
         {
             private static readonly MessageParser<Accolade> _parser = new(() => new Accolade());
 
             private UnknownFieldSet _unknownFields;
             private int _hasBits0;
-
-            [DebuggerNonUserCode]
-            [GeneratedCode("protoc", null)]
-            public static MessageParser<Accolade> Parser => _parser;
 
             [DebuggerNonUserCode]
             [GeneratedCode("protoc", null)]
@@ -285,15 +265,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
                 position_ = other.position_;
                 _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
             }
-
-            [DebuggerNonUserCode]
-            [GeneratedCode("protoc", null)]
-            public Accolade Clone()
-            {
-                return new Accolade(this);
-            }
-
-            public const int EaccoladeFieldNumber = 1;
 
             private static readonly int EaccoladeDefaultValue = 0;
 
@@ -322,8 +293,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
                 _hasBits0 &= ~1;
             }
 
-            public const int ValueFieldNumber = 2;
-
             private static readonly float ValueDefaultValue = 0f;
 
             private float value_;
@@ -350,8 +319,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
             {
                 _hasBits0 &= ~2;
             }
-
-            public const int PositionFieldNumber = 3;
 
             private static readonly int PositionDefaultValue = 0;
 
@@ -580,16 +547,12 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
             }
         }
 
-        public sealed class PlayerData : IMessage<PlayerData>, IEquatable<PlayerData>, IDeepCloneable<PlayerData>, IBufferMessage
+        public sealed partial class PlayerData : IMessage<PlayerData>, IEquatable<PlayerData>, IDeepCloneable<PlayerData>, IBufferMessage
         {
             private static readonly MessageParser<PlayerData> _parser = new(() => new PlayerData());
 
             private UnknownFieldSet _unknownFields;
             private int _hasBits0;
-
-            [DebuggerNonUserCode]
-            [GeneratedCode("protoc", null)]
-            public static MessageParser<PlayerData> Parser => _parser;
 
             [DebuggerNonUserCode]
             [GeneratedCode("protoc", null)]
@@ -621,15 +584,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
                 _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
             }
 
-            [DebuggerNonUserCode]
-            [GeneratedCode("protoc", null)]
-            public PlayerData Clone()
-            {
-                return new PlayerData(this);
-            }
-
-            public const int SlotFieldNumber = 1;
-
             private static readonly int SlotDefaultValue = -1;
 
             private int slot_;
@@ -656,8 +610,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
             {
                 _hasBits0 &= ~1;
             }
-
-            public const int XuidFieldNumber = 2;
 
             private static readonly ulong XuidDefaultValue = 0UL;
 
@@ -686,8 +638,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
                 _hasBits0 &= ~2;
             }
 
-            public const int NameFieldNumber = 3;
-
             private static readonly string NameDefaultValue = "";
 
             private string name_;
@@ -710,8 +660,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
             {
                 name_ = null;
             }
-
-            public const int TeamnumberFieldNumber = 4;
 
             private static readonly int TeamnumberDefaultValue = 0;
 
@@ -740,8 +688,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
                 _hasBits0 &= ~4;
             }
 
-            public const int NominationFieldNumber = 5;
-
             private Accolade nomination_;
 
             [DebuggerNonUserCode]
@@ -752,8 +698,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
                 set => nomination_ = value;
             }
 
-            public const int ItemsFieldNumber = 6;
-
             private static readonly FieldCodec<CEconItemPreviewDataBlock> _repeated_items_codec
                 = FieldCodec.ForMessage(50u, CEconItemPreviewDataBlock.Parser);
 
@@ -762,8 +706,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
             [DebuggerNonUserCode]
             [GeneratedCode("protoc", null)]
             public RepeatedField<CEconItemPreviewDataBlock> Items => items_;
-
-            public const int PlayercolorFieldNumber = 7;
 
             private static readonly int PlayercolorDefaultValue = 0;
 
@@ -791,8 +733,6 @@ public sealed class CCSUsrMsg_EndOfMatchAllPlayersData : IMessage<CCSUsrMsg_EndO
             {
                 _hasBits0 &= ~8;
             }
-
-            public const int IsbotFieldNumber = 8;
 
             private static readonly bool IsbotDefaultValue = false;
 

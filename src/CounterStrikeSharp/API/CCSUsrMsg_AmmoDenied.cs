@@ -2,7 +2,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using sys = global::System;
 using scg = global::System.Collections.Generic;
-namespace CounterStrikeSharp.API {
 	#region Messages
 	/// <summary>
 	/// Message with one optional int32 field. Presence is tracked in a bit of _hasBits0, so an
@@ -10,7 +9,7 @@ namespace CounterStrikeSharp.API {
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public sealed class CCSUsrMsg_AmmoDenied : pb::IMessage<CCSUsrMsg_AmmoDenied>
+	public sealed partial class CCSUsrMsg_AmmoDenied : pb::IMessage<CCSUsrMsg_AmmoDenied>
 	    ,	pb::IBufferMessage
 	{
 
@@ -21,9 +20,6 @@ namespace CounterStrikeSharp.API {
 		/// </summary>
 		private int _hasBits0;
 
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public static pb::MessageParser<CCSUsrMsg_AmmoDenied> Parser { get { return _parser; } }
 		private static readonly pb::MessageParser<CCSUsrMsg_AmmoDenied> _parser = new pb::MessageParser<CCSUsrMsg_AmmoDenied>(() => new CCSUsrMsg_AmmoDenied());
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -31,7 +27,7 @@ namespace CounterStrikeSharp.API {
 		public static pb::Reflection.MessageDescriptor Descriptor {
 		    // Index 48 is this message's position in the file descriptor. Reordering the messages
 		    // in the schema shifts it.
-		    get { return global::CounterStrikeSharp.API.Cstrike15UsermessagesReflection.Descriptor.MessageTypes[48]; }
+		    get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[48]; }
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -53,14 +49,6 @@ namespace CounterStrikeSharp.API {
 		    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
 		}
 
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public CCSUsrMsg_AmmoDenied Clone() {
-		    return new CCSUsrMsg_AmmoDenied(this);
-		}
-
-		/// <summary>Field number for the "ammoidx" field.</summary>
-		public const int AmmoidxFieldNumber = 1;
 		private static readonly int AmmoidxDefaultValue = 0;
 
 		private int ammoidx_;
@@ -203,4 +191,3 @@ namespace CounterStrikeSharp.API {
 	}
 
 	#endregion
-}

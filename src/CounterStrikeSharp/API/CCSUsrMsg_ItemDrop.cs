@@ -2,14 +2,13 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using sys = global::System;
 using scg = global::System.Collections.Generic;
-namespace CounterStrikeSharp.API {
 	#region Messages
 	/// <summary>
 	/// Triggered when an item is away from an player.
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public sealed class CCSUsrMsg_ItemDrop : pb::IMessage<CCSUsrMsg_ItemDrop>
+	public sealed partial class CCSUsrMsg_ItemDrop : pb::IMessage<CCSUsrMsg_ItemDrop>
 	    ,	pb::IBufferMessage
 	{
 
@@ -19,16 +18,13 @@ namespace CounterStrikeSharp.API {
 		private pb::UnknownFieldSet _unknownFields;
 		private int _hasBits0;
 
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public static pb::MessageParser<CCSUsrMsg_ItemDrop> Parser { get { return _parser; } }
 		private static readonly pb::MessageParser<CCSUsrMsg_ItemDrop> _parser = new pb::MessageParser<CCSUsrMsg_ItemDrop>(() => new CCSUsrMsg_ItemDrop());
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 		public static pb::Reflection.MessageDescriptor Descriptor {
 		    // Index 51 in the shared descriptor.
-		    get { return global::CounterStrikeSharp.API.Cstrike15UsermessagesReflection.Descriptor.MessageTypes[51]; }
+		    get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[51]; }
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -53,14 +49,6 @@ namespace CounterStrikeSharp.API {
 		    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
 		}
 
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public CCSUsrMsg_ItemDrop Clone() {
-		    return new CCSUsrMsg_ItemDrop(this);
-		}
-
-		/// <summary>Field number for the "itemid" field.</summary>
-		public const int ItemidFieldNumber = 1;
 		private static readonly long ItemidDefaultValue = 0L;
 
 		private long itemid_;
@@ -88,8 +76,6 @@ namespace CounterStrikeSharp.API {
 		    _hasBits0 &= ~1;
 		}
 
-		/// <summary>Field number for the "death" field.</summary>
-		public const int DeathFieldNumber = 2;
 		private static readonly bool DeathDefaultValue = false;
 
 		private bool death_;
@@ -245,4 +231,3 @@ namespace CounterStrikeSharp.API {
 	}
 
 	#endregion
-}

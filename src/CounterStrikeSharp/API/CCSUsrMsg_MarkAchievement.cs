@@ -2,14 +2,13 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using sys = global::System;
 using scg = global::System.Collections.Generic;
-namespace CounterStrikeSharp.API {
 	#region Messages
 	/// <summary>
 	/// Mark an achievement as being won.
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public sealed class CCSUsrMsg_MarkAchievement : pb::IMessage<CCSUsrMsg_MarkAchievement>
+	public sealed partial class CCSUsrMsg_MarkAchievement : pb::IMessage<CCSUsrMsg_MarkAchievement>
 	    ,	pb::IBufferMessage
 	{
 
@@ -19,16 +18,13 @@ namespace CounterStrikeSharp.API {
 		/// </summary>
 		private pb::UnknownFieldSet _unknownFields;
 
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public static pb::MessageParser<CCSUsrMsg_MarkAchievement> Parser { get { return _parser; } }
 		private static readonly pb::MessageParser<CCSUsrMsg_MarkAchievement> _parser = new pb::MessageParser<CCSUsrMsg_MarkAchievement>(() => new CCSUsrMsg_MarkAchievement());
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 		public static pb::Reflection.MessageDescriptor Descriptor {
 		    // Index 49 in the shared descriptor. It must match the message order in the schema.
-		    get { return global::CounterStrikeSharp.API.Cstrike15UsermessagesReflection.Descriptor.MessageTypes[49]; }
+		    get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[49]; }
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -50,14 +46,6 @@ namespace CounterStrikeSharp.API {
 		    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
 		}
 
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public CCSUsrMsg_MarkAchievement Clone() {
-		    return new CCSUsrMsg_MarkAchievement(this);
-		}
-
-		/// <summary>Field number for the "achievement" field.</summary>
-		public const int AchievementFieldNumber = 1;
 		private static readonly string AchievementDefaultValue = "";
 
 		private string achievement_;
@@ -199,4 +187,3 @@ namespace CounterStrikeSharp.API {
 	}
 
 	#endregion
-}

@@ -2,14 +2,13 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using sys = global::System;
 using scg = global::System.Collections.Generic;
-namespace CounterStrikeSharp.API {
 	#region Messages
 	/// <summary>
 	/// Match stats summary
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public sealed class CCSUsrMsg_MatchStatsUpdate : pb::IMessage<CCSUsrMsg_MatchStatsUpdate>
+	public sealed partial class CCSUsrMsg_MatchStatsUpdate : pb::IMessage<CCSUsrMsg_MatchStatsUpdate>
 	    ,	pb::IBufferMessage
 	{
 
@@ -19,16 +18,13 @@ namespace CounterStrikeSharp.API {
 		/// </summary>
 		private pb::UnknownFieldSet _unknownFields;
 
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public static pb::MessageParser<CCSUsrMsg_MatchStatsUpdate> Parser { get { return _parser; } }
 		private static readonly pb::MessageParser<CCSUsrMsg_MatchStatsUpdate> _parser = new pb::MessageParser<CCSUsrMsg_MatchStatsUpdate>(() => new CCSUsrMsg_MatchStatsUpdate());
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 		public static pb::Reflection.MessageDescriptor Descriptor {
 		    // Index 50 in the shared descriptor. It shifts if schema messages are reordered.
-		    get { return global::CounterStrikeSharp.API.Cstrike15UsermessagesReflection.Descriptor.MessageTypes[50]; }
+		    get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[50]; }
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -51,14 +47,6 @@ namespace CounterStrikeSharp.API {
 		    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
 		}
 
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public CCSUsrMsg_MatchStatsUpdate Clone() {
-		    return new CCSUsrMsg_MatchStatsUpdate(this);
-		}
-
-		/// <summary>Field number for the "update" field.</summary>
-		public const int UpdateFieldNumber = 1;
 		private static readonly string UpdateDefaultValue = "";
 
 		private string update_;
@@ -195,4 +183,3 @@ namespace CounterStrikeSharp.API {
 	}
 
 	#endregion
-}

@@ -5,10 +5,9 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace CounterStrikeSharp.API.Protobuf {
 
   #region Messages
-  public sealed class CCSUsrMsg_CounterStrafe : pb::IMessage<CCSUsrMsg_CounterStrafe>
+  public sealed partial class CCSUsrMsg_CounterStrafe : pb::IMessage<CCSUsrMsg_CounterStrafe>
       , pb::IBufferMessage
   {
     /// <summary>
@@ -18,8 +17,6 @@ namespace CounterStrikeSharp.API.Protobuf {
     private static readonly pb::MessageParser<CCSUsrMsg_CounterStrafe> _parser = new pb::MessageParser<CCSUsrMsg_CounterStrafe>(() => new CCSUsrMsg_CounterStrafe());
     private pb::UnknownFieldSet _unknownFields;
     private int _hasBits0;
-
-    public static pb::MessageParser<CCSUsrMsg_CounterStrafe> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
       // The index selects this message's position in the file descriptor's message list; it must
@@ -43,12 +40,6 @@ namespace CounterStrikeSharp.API.Protobuf {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    public CCSUsrMsg_CounterStrafe Clone() {
-      return new CCSUsrMsg_CounterStrafe(this);
-    }
-
-    /// <summary>Field number for the "press_to_release_ns" field.</summary>
-    public const int PressToReleaseNsFieldNumber = 1;
     private int pressToReleaseNs_;
     public int PressToReleaseNs {
       // Presence is tracked by bit 1 of _hasBits0, separate from the value, so an explicit 0 is
@@ -71,8 +62,6 @@ namespace CounterStrikeSharp.API.Protobuf {
     }
     private static readonly int PressToReleaseNsDefaultValue = 0;
 
-    /// <summary>Field number for the "total_keys_down" field.</summary>
-    public const int TotalKeysDownFieldNumber = 2;
     private int totalKeysDown_;
     public int TotalKeysDown {
       get { if ((_hasBits0 & 2) != 0) { return totalKeysDown_; } else { return TotalKeysDownDefaultValue; } }
@@ -209,14 +198,12 @@ namespace CounterStrikeSharp.API.Protobuf {
 
   }
 
-  public sealed class CCSUsrMsg_DamagePrediction : pb::IMessage<CCSUsrMsg_DamagePrediction>
+  public sealed partial class CCSUsrMsg_DamagePrediction : pb::IMessage<CCSUsrMsg_DamagePrediction>
       , pb::IBufferMessage
   {
     private static readonly pb::MessageParser<CCSUsrMsg_DamagePrediction> _parser = new pb::MessageParser<CCSUsrMsg_DamagePrediction>(() => new CCSUsrMsg_DamagePrediction());
     private pb::UnknownFieldSet _unknownFields;
     private int _hasBits0;
-
-    public static pb::MessageParser<CCSUsrMsg_DamagePrediction> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
       get { return Cstrike15UsermessagesReflection.Descriptor.MessageTypes[70]; }
@@ -243,12 +230,6 @@ namespace CounterStrikeSharp.API.Protobuf {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    public CCSUsrMsg_DamagePrediction Clone() {
-      return new CCSUsrMsg_DamagePrediction(this);
-    }
-
-    /// <summary>Field number for the "command_num" field.</summary>
-    public const int CommandNumFieldNumber = 1;
     private int commandNum_;
     public int CommandNum {
       // Bits 1, 2, 4, 8 and 16 of _hasBits0 mark command_num through victim_damage in field order;
@@ -269,8 +250,6 @@ namespace CounterStrikeSharp.API.Protobuf {
     }
     private static readonly int CommandNumDefaultValue = 0;
 
-    /// <summary>Field number for the "pellet_idx" field.</summary>
-    public const int PelletIdxFieldNumber = 2;
     private int pelletIdx_;
     public int PelletIdx {
       get { if ((_hasBits0 & 2) != 0) { return pelletIdx_; } else { return PelletIdxDefaultValue; } }
@@ -289,8 +268,6 @@ namespace CounterStrikeSharp.API.Protobuf {
     }
     private static readonly int PelletIdxDefaultValue = 0;
 
-    /// <summary>Field number for the "victim_slot" field.</summary>
-    public const int VictimSlotFieldNumber = 3;
     private int victimSlot_;
     public int VictimSlot {
       get { if ((_hasBits0 & 4) != 0) { return victimSlot_; } else { return VictimSlotDefaultValue; } }
@@ -309,8 +286,6 @@ namespace CounterStrikeSharp.API.Protobuf {
     }
     private static readonly int VictimSlotDefaultValue = 0;
 
-    /// <summary>Field number for the "victim_starting_health" field.</summary>
-    public const int VictimStartingHealthFieldNumber = 4;
     private int victimStartingHealth_;
     public int VictimStartingHealth {
       get { if ((_hasBits0 & 8) != 0) { return victimStartingHealth_; } else { return VictimStartingHealthDefaultValue; } }
@@ -329,8 +304,6 @@ namespace CounterStrikeSharp.API.Protobuf {
     }
     private static readonly int VictimStartingHealthDefaultValue = 0;
 
-    /// <summary>Field number for the "victim_damage" field.</summary>
-    public const int VictimDamageFieldNumber = 5;
     private int victimDamage_;
     public int VictimDamage {
       get { if ((_hasBits0 & 16) != 0) { return victimDamage_; } else { return VictimDamageDefaultValue; } }
@@ -349,34 +322,28 @@ namespace CounterStrikeSharp.API.Protobuf {
     }
     private static readonly int VictimDamageDefaultValue = 0;
 
-    /// <summary>Field number for the "shoot_pos" field.</summary>
-    public const int ShootPosFieldNumber = 6;
     /// <summary>
     /// Message fields have no presence bit; a null reference means absent, and assigning null is
     /// how the field is cleared.
     /// </summary>
-    private global::CounterStrikeSharp.API.Protobuf.CMsgVector shootPos_;
-    public global::CounterStrikeSharp.API.Protobuf.CMsgVector ShootPos {
+    private global::CMsgVector shootPos_;
+    public global::CMsgVector ShootPos {
       get { return shootPos_; }
       set {
         shootPos_ = value;
       }
     }
 
-    /// <summary>Field number for the "shoot_dir" field.</summary>
-    public const int ShootDirFieldNumber = 7;
-    private global::CounterStrikeSharp.API.Protobuf.CMsgQAngle shootDir_;
-    public global::CounterStrikeSharp.API.Protobuf.CMsgQAngle ShootDir {
+    private global::CMsgQAngle shootDir_;
+    public global::CMsgQAngle ShootDir {
       get { return shootDir_; }
       set {
         shootDir_ = value;
       }
     }
 
-    /// <summary>Field number for the "aim_punch" field.</summary>
-    public const int AimPunchFieldNumber = 8;
-    private global::CounterStrikeSharp.API.Protobuf.CMsgQAngle aimPunch_;
-    public global::CounterStrikeSharp.API.Protobuf.CMsgQAngle AimPunch {
+    private global::CMsgQAngle aimPunch_;
+    public global::CMsgQAngle AimPunch {
       get { return aimPunch_; }
       set {
         aimPunch_ = value;
@@ -527,19 +494,19 @@ namespace CounterStrikeSharp.API.Protobuf {
         // A missing sub-message is created first so the merge fills it in place; an existing one
         // is merged field by field rather than replaced.
         if (shootPos_ == null) {
-          ShootPos = new global::CounterStrikeSharp.API.Protobuf.CMsgVector();
+          ShootPos = new global::CMsgVector();
         }
         ShootPos.MergeFrom(other.ShootPos);
       }
       if (other.shootDir_ != null) {
         if (shootDir_ == null) {
-          ShootDir = new global::CounterStrikeSharp.API.Protobuf.CMsgQAngle();
+          ShootDir = new global::CMsgQAngle();
         }
         ShootDir.MergeFrom(other.ShootDir);
       }
       if (other.aimPunch_ != null) {
         if (aimPunch_ == null) {
-          AimPunch = new global::CounterStrikeSharp.API.Protobuf.CMsgQAngle();
+          AimPunch = new global::CMsgQAngle();
         }
         AimPunch.MergeFrom(other.AimPunch);
       }
@@ -582,21 +549,21 @@ namespace CounterStrikeSharp.API.Protobuf {
           // it, so fields from both occurrences combine.
           case 50: {
             if (shootPos_ == null) {
-              ShootPos = new global::CounterStrikeSharp.API.Protobuf.CMsgVector();
+              ShootPos = new global::CMsgVector();
             }
             input.ReadMessage(ShootPos);
             break;
           }
           case 58: {
             if (shootDir_ == null) {
-              ShootDir = new global::CounterStrikeSharp.API.Protobuf.CMsgQAngle();
+              ShootDir = new global::CMsgQAngle();
             }
             input.ReadMessage(ShootDir);
             break;
           }
           case 66: {
             if (aimPunch_ == null) {
-              AimPunch = new global::CounterStrikeSharp.API.Protobuf.CMsgQAngle();
+              AimPunch = new global::CMsgQAngle();
             }
             input.ReadMessage(AimPunch);
             break;
@@ -609,6 +576,5 @@ namespace CounterStrikeSharp.API.Protobuf {
 
   #endregion
 
-}
 
 #endregion Designer generated code

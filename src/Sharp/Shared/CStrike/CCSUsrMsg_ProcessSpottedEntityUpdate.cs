@@ -12,19 +12,14 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace Sharp.Shared.CStrike;
 
 /// <summary>
 /// <para>CCSUsrMsg_ProcessSpottedEntityUpdate defined in Cstrike15_usermessages.proto</para>
 /// </summary>
-public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMsg_ProcessSpottedEntityUpdate>, pb::IBufferMessage {
+public sealed partial class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMsg_ProcessSpottedEntityUpdate>, pb::IBufferMessage {
 	private static readonly pb::MessageParser<CCSUsrMsg_ProcessSpottedEntityUpdate> _parser = new pb::MessageParser<CCSUsrMsg_ProcessSpottedEntityUpdate>(() => new CCSUsrMsg_ProcessSpottedEntityUpdate());
 	private pb::UnknownFieldSet _unknownFields;
 	private int _hasBits0;
-
-	[global::System.Diagnostics.DebuggerNonUserCode]
-	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public static pb::MessageParser<CCSUsrMsg_ProcessSpottedEntityUpdate> Parser { get { return _parser; } }
 
 	[global::System.Diagnostics.DebuggerNonUserCode]
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -56,12 +51,6 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 		// source untouched.
 		entityUpdates_ = other.entityUpdates_.Clone();
 		_unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-	}
-
-	[global::System.Diagnostics.DebuggerNonUserCode]
-	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public CCSUsrMsg_ProcessSpottedEntityUpdate Clone() {
-		return new CCSUsrMsg_ProcessSpottedEntityUpdate(this);
 	}
 
 	/// <summary>Field number for the "new_update" field.</summary>
@@ -99,12 +88,12 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 	/// Tag 18 is field 2 with wire type 2 (2 &lt;&lt; 3 | 2), so each entity update is written as
 	/// its own length-prefixed message.
 	/// </summary>
-	private static readonly pb::FieldCodec<global::Sharp.Shared.CStrike.CCSUsrMsg_ProcessSpottedEntityUpdate.Types.SpottedEntityUpdate> _repeated_entityUpdates_codec
-		= pb::FieldCodec.ForMessage(18, global::Sharp.Shared.CStrike.CCSUsrMsg_ProcessSpottedEntityUpdate.Types.SpottedEntityUpdate.Parser);
-	private readonly pbc::RepeatedField<global::Sharp.Shared.CStrike.CCSUsrMsg_ProcessSpottedEntityUpdate.Types.SpottedEntityUpdate> entityUpdates_ = new pbc::RepeatedField<global::Sharp.Shared.CStrike.CCSUsrMsg_ProcessSpottedEntityUpdate.Types.SpottedEntityUpdate>();
+	private static readonly pb::FieldCodec<global::CCSUsrMsg_ProcessSpottedEntityUpdate.Types.SpottedEntityUpdate> _repeated_entityUpdates_codec
+		= pb::FieldCodec.ForMessage(18, global::CCSUsrMsg_ProcessSpottedEntityUpdate.Types.SpottedEntityUpdate.Parser);
+	private readonly pbc::RepeatedField<global::CCSUsrMsg_ProcessSpottedEntityUpdate.Types.SpottedEntityUpdate> entityUpdates_ = new pbc::RepeatedField<global::CCSUsrMsg_ProcessSpottedEntityUpdate.Types.SpottedEntityUpdate>();
 	[global::System.Diagnostics.DebuggerNonUserCode]
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public pbc::RepeatedField<global::Sharp.Shared.CStrike.CCSUsrMsg_ProcessSpottedEntityUpdate.Types.SpottedEntityUpdate> EntityUpdates {
+	public pbc::RepeatedField<global::CCSUsrMsg_ProcessSpottedEntityUpdate.Types.SpottedEntityUpdate> EntityUpdates {
 		get { return entityUpdates_; }
 	}
 
@@ -244,25 +233,21 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 	/// <summary>Container for nested types declared in the CCSUsrMsg_ProcessSpottedEntityUpdate message type.</summary>
 	[global::System.Diagnostics.DebuggerNonUserCode]
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public static class Types {
+	public static partial class Types {
 		/// <summary>
 		/// <para>CCSUsrMsg_ProcessSpottedEntityUpdate.SpottedEntityUpdate defined in Cstrike15_usermessages.proto</para>
 		/// </summary>
-		public sealed class SpottedEntityUpdate : pb::IMessage<SpottedEntityUpdate>, pb::IBufferMessage {
+		public sealed partial class SpottedEntityUpdate : pb::IMessage<SpottedEntityUpdate>, pb::IBufferMessage {
 			private static readonly pb::MessageParser<SpottedEntityUpdate> _parser = new pb::MessageParser<SpottedEntityUpdate>(() => new SpottedEntityUpdate());
 			private pb::UnknownFieldSet _unknownFields;
 			private int _hasBits0;
 
 			[global::System.Diagnostics.DebuggerNonUserCode]
 			[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-			public static pb::MessageParser<SpottedEntityUpdate> Parser { get { return _parser; } }
-
-			[global::System.Diagnostics.DebuggerNonUserCode]
-			[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 			public static pbr::MessageDescriptor Descriptor {
 				// This nested message is the first type declared inside the outer message, so the
 				// index must follow the nesting order in the schema.
-				get { return global::Sharp.Shared.CStrike.CCSUsrMsg_ProcessSpottedEntityUpdate.Descriptor.NestedTypes[0]; }
+				get { return global::CCSUsrMsg_ProcessSpottedEntityUpdate.Descriptor.NestedTypes[0]; }
 			}
 
 			[global::System.Diagnostics.DebuggerNonUserCode]
@@ -294,14 +279,6 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 				_unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
 			}
 
-			[global::System.Diagnostics.DebuggerNonUserCode]
-			[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-			public SpottedEntityUpdate Clone() {
-				return new SpottedEntityUpdate(this);
-			}
-
-			/// <summary>Field number for the "entity_idx" field.</summary>
-			public const int EntityIdxFieldNumber = 1;
 			private static readonly int EntityIdxDefaultValue = -1;
 
 			private int entityIdx_;
@@ -327,8 +304,6 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 				_hasBits0 &= ~1;
 			}
 
-			/// <summary>Field number for the "class_id" field.</summary>
-			public const int ClassIdFieldNumber = 2;
 			private static readonly int ClassIdDefaultValue = 0;
 
 			private int classId_;
@@ -354,8 +329,6 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 				_hasBits0 &= ~2;
 			}
 
-			/// <summary>Field number for the "origin_x" field.</summary>
-			public const int OriginXFieldNumber = 3;
 			private static readonly int OriginXDefaultValue = 0;
 
 			private int originX_;
@@ -379,8 +352,6 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 				_hasBits0 &= ~4;
 			}
 
-			/// <summary>Field number for the "origin_y" field.</summary>
-			public const int OriginYFieldNumber = 4;
 			private static readonly int OriginYDefaultValue = 0;
 
 			private int originY_;
@@ -404,8 +375,6 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 				_hasBits0 &= ~8;
 			}
 
-			/// <summary>Field number for the "origin_z" field.</summary>
-			public const int OriginZFieldNumber = 5;
 			private static readonly int OriginZDefaultValue = 0;
 
 			private int originZ_;
@@ -429,8 +398,6 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 				_hasBits0 &= ~16;
 			}
 
-			/// <summary>Field number for the "angle_y" field.</summary>
-			public const int AngleYFieldNumber = 6;
 			private static readonly int AngleYDefaultValue = 0;
 
 			private int angleY_;
@@ -454,8 +421,6 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 				_hasBits0 &= ~32;
 			}
 
-			/// <summary>Field number for the "defuser" field.</summary>
-			public const int DefuserFieldNumber = 7;
 			private static readonly bool DefuserDefaultValue = false;
 
 			private bool defuser_;
@@ -479,8 +444,6 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 				_hasBits0 &= ~64;
 			}
 
-			/// <summary>Field number for the "player_has_defuser" field.</summary>
-			public const int PlayerHasDefuserFieldNumber = 8;
 			private static readonly bool PlayerHasDefuserDefaultValue = false;
 
 			private bool playerHasDefuser_;
@@ -504,8 +467,6 @@ public sealed class CCSUsrMsg_ProcessSpottedEntityUpdate : pb::IMessage<CCSUsrMs
 				_hasBits0 &= ~128;
 			}
 
-			/// <summary>Field number for the "player_has_c4" field.</summary>
-			public const int PlayerHasC4FieldNumber = 9;
 			private static readonly bool PlayerHasC4DefaultValue = false;
 
 			private bool playerHasC4_;

@@ -3,19 +3,16 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 
-namespace Sharp.Shared.GameEvents;
 
 /// <summary>
 /// Protobuf message reporting that a weapon sound played: the entity index, the position as three
 /// floats, the sound name, a game timestamp and a soundscape id. Every field is optional, so
 /// "unset" and "set to the default" are different states.
 /// </summary>
-public sealed class CCSUsrMsg_WeaponSound : IMessage<CCSUsrMsg_WeaponSound>, IEquatable<CCSUsrMsg_WeaponSound>,
+public sealed partial class CCSUsrMsg_WeaponSound : IMessage<CCSUsrMsg_WeaponSound>, IEquatable<CCSUsrMsg_WeaponSound>,
     IDeepCloneable<CCSUsrMsg_WeaponSound>, IBufferMessage
 {
     private static readonly MessageParser<CCSUsrMsg_WeaponSound> _parser = new(() => new CCSUsrMsg_WeaponSound());
-
-    public static MessageParser<CCSUsrMsg_WeaponSound> Parser => _parser;
 
     public static MessageDescriptor Descriptor => Cstrike15UsermessagesReflection.Descriptor.MessageTypes[21];
 
@@ -28,25 +25,18 @@ public sealed class CCSUsrMsg_WeaponSound : IMessage<CCSUsrMsg_WeaponSound>, IEq
     /// </summary>
     private int _hasBits0;
 
-    public const int EntidxFieldNumber = 1;
     private int entidx_;
 
-    public const int OriginXFieldNumber = 2;
     private float originX_;
 
-    public const int OriginYFieldNumber = 3;
     private float originY_;
 
-    public const int OriginZFieldNumber = 4;
     private float originZ_;
 
-    public const int SoundFieldNumber = 5;
     private string? sound_;
 
-    public const int GameTimestampFieldNumber = 6;
     private float gameTimestamp_;
 
-    public const int SourceSoundscapeidFieldNumber = 7;
     private uint sourceSoundscapeid_;
 
     /// <summary>
@@ -80,8 +70,6 @@ public sealed class CCSUsrMsg_WeaponSound : IMessage<CCSUsrMsg_WeaponSound>, IEq
         // original.
         _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
     }
-
-    public CCSUsrMsg_WeaponSound Clone() => new(this);
 
     public int Entidx
     {
@@ -505,13 +493,11 @@ public sealed class CCSUsrMsg_WeaponSound : IMessage<CCSUsrMsg_WeaponSound>, IEq
 /// Protobuf message that updates an on-screen health bar: the entity index, the old and new health
 /// ratios as floats, and a style int. Its encoding rules match CCSUsrMsg_WeaponSound.
 /// </summary>
-public sealed class CCSUsrMsg_UpdateScreenHealthBar : IMessage<CCSUsrMsg_UpdateScreenHealthBar>,
+public sealed partial class CCSUsrMsg_UpdateScreenHealthBar : IMessage<CCSUsrMsg_UpdateScreenHealthBar>,
     IEquatable<CCSUsrMsg_UpdateScreenHealthBar>, IDeepCloneable<CCSUsrMsg_UpdateScreenHealthBar>, IBufferMessage
 {
     private static readonly MessageParser<CCSUsrMsg_UpdateScreenHealthBar> _parser =
         new(() => new CCSUsrMsg_UpdateScreenHealthBar());
-
-    public static MessageParser<CCSUsrMsg_UpdateScreenHealthBar> Parser => _parser;
 
     public static MessageDescriptor Descriptor => Cstrike15UsermessagesReflection.Descriptor.MessageTypes[22];
 
@@ -523,16 +509,12 @@ public sealed class CCSUsrMsg_UpdateScreenHealthBar : IMessage<CCSUsrMsg_UpdateS
     /// </summary>
     private int _hasBits0;
 
-    public const int EntidxFieldNumber = 1;
     private int entidx_;
 
-    public const int HealthratioOldFieldNumber = 2;
     private float healthratioOld_;
 
-    public const int HealthratioNewFieldNumber = 3;
     private float healthratioNew_;
 
-    public const int StyleFieldNumber = 4;
     private int style_;
 
     /// <summary>
@@ -556,8 +538,6 @@ public sealed class CCSUsrMsg_UpdateScreenHealthBar : IMessage<CCSUsrMsg_UpdateS
         style_ = other.style_;
         _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
     }
-
-    public CCSUsrMsg_UpdateScreenHealthBar Clone() => new(this);
 
     public int Entidx
     {

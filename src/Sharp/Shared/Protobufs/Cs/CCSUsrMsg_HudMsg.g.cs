@@ -5,22 +5,18 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Sharp.Shared.Protobufs.Cs;
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-public sealed class CCSUsrMsg_HudMsg : pb::IMessage<CCSUsrMsg_HudMsg>, pb::IMessage, global::System.IEquatable<CCSUsrMsg_HudMsg>, pb::IDeepCloneable<CCSUsrMsg_HudMsg>, pb::IBufferMessage
+public sealed partial class CCSUsrMsg_HudMsg : pb::IMessage<CCSUsrMsg_HudMsg>, pb::IMessage, global::System.IEquatable<CCSUsrMsg_HudMsg>, pb::IDeepCloneable<CCSUsrMsg_HudMsg>, pb::IBufferMessage
 {
 	private static readonly pb::MessageParser<CCSUsrMsg_HudMsg> _parser = new pb::MessageParser<CCSUsrMsg_HudMsg>(() => new CCSUsrMsg_HudMsg());
 	private pb::UnknownFieldSet _unknownFields;
 	private int _hasBits0;
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public static pb::MessageParser<CCSUsrMsg_HudMsg> Parser { get { return _parser; } }
-	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 	public static pbr::MessageDescriptor Descriptor {
-		get { return global::Sharp.Shared.Protobufs.Cs.Cstrike15UsermessagesReflection.Descriptor.MessageTypes[4]; }
+		get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[4]; }
 	}
 
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -51,14 +47,6 @@ public sealed class CCSUsrMsg_HudMsg : pb::IMessage<CCSUsrMsg_HudMsg>, pb::IMess
 		_unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
 	}
 
-	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public CCSUsrMsg_HudMsg Clone() {
-		return new CCSUsrMsg_HudMsg(this);
-	}
-
-	/// <summary>Field number for the "channel" field.</summary>
-	public const int ChannelFieldNumber = 1;
 	private readonly static int ChannelDefaultValue = 0;
 
 	private int channel_;
@@ -84,44 +72,36 @@ public sealed class CCSUsrMsg_HudMsg : pb::IMessage<CCSUsrMsg_HudMsg>, pb::IMess
 		_hasBits0 &= ~1;
 	}
 
-	/// <summary>Field number for the "pos" field.</summary>
-	public const int PosFieldNumber = 2;
-	private global::Sharp.Shared.Protobufs.Cs.CMsgVector2D pos_;
+	private global::CMsgVector2D pos_;
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public global::Sharp.Shared.Protobufs.Cs.CMsgVector2D Pos {
+	public global::CMsgVector2D Pos {
 		get { return pos_; }
 		set {
 			pos_ = value;
 		}
 	}
 
-	/// <summary>Field number for the "clr1" field.</summary>
-	public const int Clr1FieldNumber = 3;
-	private global::Sharp.Shared.Protobufs.Cs.CMsgRGBA clr1_;
+	private global::CMsgRGBA clr1_;
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public global::Sharp.Shared.Protobufs.Cs.CMsgRGBA Clr1 {
+	public global::CMsgRGBA Clr1 {
 		get { return clr1_; }
 		set {
 			clr1_ = value;
 		}
 	}
 
-	/// <summary>Field number for the "clr2" field.</summary>
-	public const int Clr2FieldNumber = 4;
-	private global::Sharp.Shared.Protobufs.Cs.CMsgRGBA clr2_;
+	private global::CMsgRGBA clr2_;
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-	public global::Sharp.Shared.Protobufs.Cs.CMsgRGBA Clr2 {
+	public global::CMsgRGBA Clr2 {
 		get { return clr2_; }
 		set {
 			clr2_ = value;
 		}
 	}
 
-	/// <summary>Field number for the "effect" field.</summary>
-	public const int EffectFieldNumber = 5;
 	private readonly static int EffectDefaultValue = 0;
 
 	private int effect_;
@@ -147,8 +127,6 @@ public sealed class CCSUsrMsg_HudMsg : pb::IMessage<CCSUsrMsg_HudMsg>, pb::IMess
 		_hasBits0 &= ~2;
 	}
 
-	/// <summary>Field number for the "fade_in_time" field.</summary>
-	public const int FadeInTimeFieldNumber = 6;
 	private readonly static float FadeInTimeDefaultValue = 0F;
 
 	private float fadeInTime_;
@@ -174,8 +152,6 @@ public sealed class CCSUsrMsg_HudMsg : pb::IMessage<CCSUsrMsg_HudMsg>, pb::IMess
 		_hasBits0 &= ~4;
 	}
 
-	/// <summary>Field number for the "fade_out_time" field.</summary>
-	public const int FadeOutTimeFieldNumber = 7;
 	private readonly static float FadeOutTimeDefaultValue = 0F;
 
 	private float fadeOutTime_;
@@ -201,8 +177,6 @@ public sealed class CCSUsrMsg_HudMsg : pb::IMessage<CCSUsrMsg_HudMsg>, pb::IMess
 		_hasBits0 &= ~8;
 	}
 
-	/// <summary>Field number for the "hold_time" field.</summary>
-	public const int HoldTimeFieldNumber = 9;
 	private readonly static float HoldTimeDefaultValue = 0F;
 
 	private float holdTime_;
@@ -228,8 +202,6 @@ public sealed class CCSUsrMsg_HudMsg : pb::IMessage<CCSUsrMsg_HudMsg>, pb::IMess
 		_hasBits0 &= ~16;
 	}
 
-	/// <summary>Field number for the "fx_time" field.</summary>
-	public const int FxTimeFieldNumber = 10;
 	private readonly static float FxTimeDefaultValue = 0F;
 
 	private float fxTime_;
@@ -255,8 +227,6 @@ public sealed class CCSUsrMsg_HudMsg : pb::IMessage<CCSUsrMsg_HudMsg>, pb::IMess
 		_hasBits0 &= ~32;
 	}
 
-	/// <summary>Field number for the "text" field.</summary>
-	public const int TextFieldNumber = 11;
 	private readonly static string TextDefaultValue = "";
 
 	private string text_;
@@ -439,19 +409,19 @@ public sealed class CCSUsrMsg_HudMsg : pb::IMessage<CCSUsrMsg_HudMsg>, pb::IMess
 		}
 		if (other.pos_ != null) {
 			if (pos_ == null) {
-				Pos = new global::Sharp.Shared.Protobufs.Cs.CMsgVector2D();
+				Pos = new global::CMsgVector2D();
 			}
 			Pos.MergeFrom(other.Pos);
 		}
 		if (other.clr1_ != null) {
 			if (clr1_ == null) {
-				Clr1 = new global::Sharp.Shared.Protobufs.Cs.CMsgRGBA();
+				Clr1 = new global::CMsgRGBA();
 			}
 			Clr1.MergeFrom(other.Clr1);
 		}
 		if (other.clr2_ != null) {
 			if (clr2_ == null) {
-				Clr2 = new global::Sharp.Shared.Protobufs.Cs.CMsgRGBA();
+				Clr2 = new global::CMsgRGBA();
 			}
 			Clr2.MergeFrom(other.Clr2);
 		}
@@ -496,21 +466,21 @@ public sealed class CCSUsrMsg_HudMsg : pb::IMessage<CCSUsrMsg_HudMsg>, pb::IMess
 				}
 				case 18: {
 					if (pos_ == null) {
-						Pos = new global::Sharp.Shared.Protobufs.Cs.CMsgVector2D();
+						Pos = new global::CMsgVector2D();
 					}
 					input.ReadMessage(Pos);
 					break;
 				}
 				case 26: {
 					if (clr1_ == null) {
-						Clr1 = new global::Sharp.Shared.Protobufs.Cs.CMsgRGBA();
+						Clr1 = new global::CMsgRGBA();
 					}
 					input.ReadMessage(Clr1);
 					break;
 				}
 				case 34: {
 					if (clr2_ == null) {
-						Clr2 = new global::Sharp.Shared.Protobufs.Cs.CMsgRGBA();
+						Clr2 = new global::CMsgRGBA();
 					}
 					input.ReadMessage(Clr2);
 					break;
