@@ -15,6 +15,7 @@ provider.ShutdownAllLoadable();
 Show(new CNETMsg_Tick { Tick = 64, HostComputationtime = 1200 });
 Show(new CMsgProtoBufHeader { ClientSteamId = 76561197960265728, SourceAppId = 730, Eresult = 1 });
 Show(new CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve { GameType = 8, TournamentEvent = new TournamentEvent { EventId = 1, EventName = "Major" } });
+Show(new CCSUsrMsg_RoundEndReportData { AllRerEventData = { new CCSUsrMsg_RoundEndReportData.Types.RerEvent { Timestamp = 95.5f, CtAlive = 2, TAlive = 0 } } });
 
 // Writes the message, reads it back with its own parser and prints the JSON.
 static void Show<T>(T message) where T : IMessage<T>, new()

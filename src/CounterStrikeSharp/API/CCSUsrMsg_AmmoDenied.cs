@@ -16,7 +16,7 @@ using scg = global::System.Collections.Generic;
 		private pb::UnknownFieldSet _unknownFields;
 		/// <summary>
 		/// Bit 1 marks Ammoidx as set. The copy constructor copies this word whole, so presence
-		/// survives Clone.
+		/// survives a copy.
 		/// </summary>
 		private int _hasBits0;
 
