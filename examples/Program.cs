@@ -18,6 +18,10 @@ Show(new CNETMsg_Tick { Tick = 64, HostComputationtime = 1200 });
 Show(new CMsgProtoBufHeader { ClientSteamId = 76561197960265728, SourceAppId = 730, Eresult = 1 });
 Show(new CBaseUserCmdPB { ClientTick = 64, SubtickMoves = { new CSubtickMoveStep { Button = 1, Pressed = true, When = 0.25f }, new CSubtickMoveStep { Button = 1, Pressed = false, When = 0.75f } } });
 Show(new CMsgTEFireBullets { WeaponId = 7, Seed = 42, Inaccuracy = 0.5f, Origin = new CMsgVector { X = 1, Y = 2, Z = 3 } });
+Show(new CSVCMsg_PacketEntities { MaxEntries = 2, UpdatedEntries = 1, ServerTick = 640, EntityData = ByteString.CopyFrom(1, 2, 3), NonTransmittedEntities = new() { HeaderCount = 1, Data = ByteString.CopyFrom(9) } });
+Show(new CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve { GameType = 8, TournamentEvent = new TournamentEvent { EventId = 1, EventName = "Major" } });
+Show(new CUserMsg_ParticleManager { Type = PARTICLE_MESSAGE.GameParticleManagerEventCreate, Index = 1, CreateParticle = new() { ParticleNameIndex = 42 } });
+Show(new CCSUsrMsg_RoundEndReportData { AllRerEventData = { new CCSUsrMsg_RoundEndReportData.Types.RerEvent { Timestamp = 95.5f, CtAlive = 2, TAlive = 0 } } });
 
 // The host sets up its game-event system, then a shoot-position event is read through it.
 CSource2GameEvents.Shared = new CSource2GameEvents(new CGameEventSystem());
@@ -30,9 +34,6 @@ var shootKeys = new CSharpGameEventDescriptor("player_userid", "game_tick", "eye
 using (var shoot = ShootPositionEvent.Get(shootKeys, new CNetMessage(shootEvent)))
     Console.WriteLine($"ShootPositionEvent: controller {shoot.ControllerIndex}, tick {shoot.GameTick}, "
         + $"eye offsets forward {shoot.EyeForwardOffset}, left {shoot.EyeLeftOffset}, down {shoot.EyeDownOffset}");
-Show(new CSVCMsg_PacketEntities { MaxEntries = 2, UpdatedEntries = 1, ServerTick = 640, EntityData = ByteString.CopyFrom(1, 2, 3), NonTransmittedEntities = new() { HeaderCount = 1, Data = ByteString.CopyFrom(9) } });
-Show(new CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve { GameType = 8, TournamentEvent = new TournamentEvent { EventId = 1, EventName = "Major" } });
-Show(new CUserMsg_ParticleManager { Type = PARTICLE_MESSAGE.GameParticleManagerEventCreate, Index = 1, CreateParticle = new() { ParticleNameIndex = 42 } });
 
 // Writes the message, reads it back with its own parser and prints the JSON.
 static void Show<T>(T message) where T : IMessage<T>, new()

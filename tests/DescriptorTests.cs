@@ -6,6 +6,10 @@ using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using Xunit;
 
+// Google.Protobuf builds file descriptors through a static cache that is not safe when two Reflection classes
+// initialise at once on different threads, so the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>Every message of every file descriptor in the library, through the descriptors' accessors.</summary>
 public class DescriptorTests
 {
