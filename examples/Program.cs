@@ -28,11 +28,12 @@ CSource2GameEvents.Shared = new CSource2GameEvents(new CGameEventSystem());
 var shootEvent = new CMsgSource1LegacyGameEvent { EventName = "player_shoot_position" };
 shootEvent.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 4, ValShort = 3 });
 shootEvent.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 3, ValLong = 6400 });
+shootEvent.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 3, ValLong = 6398 });
 foreach (var offset in new[] { 12f, -1.5f, 0.25f })
     shootEvent.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 2, ValFloat = offset });
-var shootKeys = new CSharpGameEventDescriptor("player_userid", "game_tick", "eyeFwdOffset", "eyeLeftOffset", "eyeDownOffset");
+var shootKeys = new CSharpGameEventDescriptor("player_userid", "game_tick", "player_tick", "eyeFwdOffset", "eyeLeftOffset", "eyeDownOffset");
 using (var shoot = ShootPositionEvent.Get(shootKeys, new CNetMessage(shootEvent)))
-    Console.WriteLine($"ShootPositionEvent: controller {shoot.ControllerIndex}, tick {shoot.GameTick}, "
+    Console.WriteLine($"ShootPositionEvent: controller {shoot.ControllerIndex}, tick {shoot.GameTick}, player tick {shoot.PlayerTick}, "
         + $"eye offsets forward {shoot.EyeForwardOffset}, left {shoot.EyeLeftOffset}, down {shoot.EyeDownOffset}");
 
 // Writes the message, reads it back with its own parser and prints the JSON.

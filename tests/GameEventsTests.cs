@@ -49,18 +49,20 @@ public class GameEventsTests
     public void ShootPositionEventReadsTheMessageKeysByName()
     {
         CSource2GameEvents.Shared = new CSource2GameEvents(new CGameEventSystem());
-        var descriptor = new CSharpGameEventDescriptor("eyeLeftOffset", "game_tick", "player_userid", "eyeDownOffset", "eyeFwdOffset");
+        var descriptor = new CSharpGameEventDescriptor("eyeLeftOffset", "game_tick", "player_userid", "eyeDownOffset", "eyeFwdOffset", "player_tick");
         var message = new CMsgSource1LegacyGameEvent { EventName = "player_shoot_position" };
         message.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 2, ValFloat = -1.5f });
         message.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 3, ValLong = 1234 });
         message.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 4, ValShort = 9 });
         message.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 2, ValFloat = 0.25f });
         message.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 2, ValFloat = 3f });
+        message.Keys.Add(new CMsgSource1LegacyGameEvent.Types.key_t { Type = 3, ValLong = 1230 });
 
         using var shoot = ShootPositionEvent.Get(descriptor, new CNetMessage(message));
 
         Assert.Equal(9u, shoot.ControllerIndex);
         Assert.Equal(1234, shoot.GameTick);
+        Assert.Equal(1230, shoot.PlayerTick);
         Assert.Equal(3f, shoot.EyeForwardOffset);
         Assert.Equal(-1.5f, shoot.EyeLeftOffset);
         Assert.Equal(0.25f, shoot.EyeDownOffset);

@@ -24,8 +24,7 @@ public readonly struct ShootPositionEvent : IGameEvent
     public Int32 GameTick { get; init; }
 
     /// <summary>
-    /// Left without an XML summary like its siblings; Get never assigns it, so it always reads as
-    /// zero after construction.
+    /// The player tick of the event.
     /// </summary>
     public Int32 PlayerTick { get; init; }
 
@@ -75,6 +74,7 @@ public readonly struct ShootPositionEvent : IGameEvent
         {
             ControllerIndex = keyValues.GetUint("player_userid"),
             GameTick        = keyValues.GetInt("game_tick"),
+            PlayerTick      = keyValues.GetInt("player_tick"),
             EyeForwardOffset = keyValues.GetFloat("eyeFwdOffset"),
             EyeLeftOffset = keyValues.GetFloat("eyeLeftOffset"),
             EyeDownOffset = keyValues.GetFloat("eyeDownOffset"),
