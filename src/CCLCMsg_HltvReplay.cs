@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics;
-using ProtosFieldCodec = global::Google.Protobuf.FieldCodec;
 using pbc = global::Google.Protobuf.Collections;
 using pb = global::Google.Protobuf;
 

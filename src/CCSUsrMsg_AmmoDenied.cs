@@ -1,6 +1,5 @@
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
-using sys = global::System;
 using scg = global::System.Collections.Generic;
 	#region Messages
 	/// <summary>
