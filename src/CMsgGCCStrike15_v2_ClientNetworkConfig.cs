@@ -91,14 +91,14 @@ public sealed class CMsgGCCStrike15_v2_ClientNetworkConfig : IMessage<CMsgGCCStr
 	[DebuggerNonUserCode]
 	[GeneratedCode("protoc", null)]
 	public override int GetHashCode() {
-		int num = 1;
+		int hash = 1;
 		if (HasData) {
-			num ^= Data.GetHashCode();
+			hash ^= Data.GetHashCode();
 		}
 		if (_unknownFields != null) {
-			num ^= _unknownFields.GetHashCode();
+			hash ^= _unknownFields.GetHashCode();
 		}
-		return num;
+		return hash;
 	}
 
 	[DebuggerNonUserCode]
@@ -128,14 +128,14 @@ public sealed class CMsgGCCStrike15_v2_ClientNetworkConfig : IMessage<CMsgGCCStr
 	[DebuggerNonUserCode]
 	[GeneratedCode("protoc", null)]
 	public int CalculateSize() {
-		int num = 0;
+		int size = 0;
 		if (HasData) {
-			num += 1 + CodedOutputStream.ComputeBytesSize(Data);
+			size += 1 + CodedOutputStream.ComputeBytesSize(Data);
 		}
 		if (_unknownFields != null) {
-			num += _unknownFields.CalculateSize();
+			size += _unknownFields.CalculateSize();
 		}
-		return num;
+		return size;
 	}
 
 	[DebuggerNonUserCode]
@@ -159,9 +159,9 @@ public sealed class CMsgGCCStrike15_v2_ClientNetworkConfig : IMessage<CMsgGCCStr
 	[DebuggerNonUserCode]
 	[GeneratedCode("protoc", null)]
 	void IBufferMessage.InternalMergeFrom(ref ParseContext input) {
-		uint num;
-		while ((num = input.ReadTag()) != 0) {
-			if (num == 10) {
+		uint tag;
+		while ((tag = input.ReadTag()) != 0) {
+			if (tag == 10) {
 				Data = input.ReadBytes();
 			} else {
 				_unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);

@@ -428,39 +428,39 @@ public sealed class CMsgGCCstrike15_v2_GC2ServerNotifyXPRewarded : IMessage<CMsg
 	[DebuggerNonUserCode]
 	[GeneratedCode("protoc", null)]
 	public override int GetHashCode() {
-		int num = 1;
-		num ^= xpProgressData_.GetHashCode();
+		int hash = 1;
+		hash ^= xpProgressData_.GetHashCode();
 		if (HasAccountId) {
-			num ^= AccountId.GetHashCode();
+			hash ^= AccountId.GetHashCode();
 		}
 		if (HasCurrentXp) {
-			num ^= CurrentXp.GetHashCode();
+			hash ^= CurrentXp.GetHashCode();
 		}
 		if (HasCurrentLevel) {
-			num ^= CurrentLevel.GetHashCode();
+			hash ^= CurrentLevel.GetHashCode();
 		}
 		if (HasUpgradedDefidx) {
-			num ^= UpgradedDefidx.GetHashCode();
+			hash ^= UpgradedDefidx.GetHashCode();
 		}
 		if (HasOperationPointsAwarded) {
-			num ^= OperationPointsAwarded.GetHashCode();
+			hash ^= OperationPointsAwarded.GetHashCode();
 		}
 		if (HasFreeRewards) {
-			num ^= FreeRewards.GetHashCode();
+			hash ^= FreeRewards.GetHashCode();
 		}
 		if (HasXpTrailRemaining) {
-			num ^= XpTrailRemaining.GetHashCode();
+			hash ^= XpTrailRemaining.GetHashCode();
 		}
 		if (HasXpTrailXpNeeded) {
-			num ^= XpTrailXpNeeded.GetHashCode();
+			hash ^= XpTrailXpNeeded.GetHashCode();
 		}
 		if (HasXpTrailLevel) {
-			num ^= XpTrailLevel.GetHashCode();
+			hash ^= XpTrailLevel.GetHashCode();
 		}
 		if (_unknownFields != null) {
-			num ^= _unknownFields.GetHashCode();
+			hash ^= _unknownFields.GetHashCode();
 		}
-		return num;
+		return hash;
 	}
 
 	[DebuggerNonUserCode]
@@ -523,39 +523,39 @@ public sealed class CMsgGCCstrike15_v2_GC2ServerNotifyXPRewarded : IMessage<CMsg
 	[DebuggerNonUserCode]
 	[GeneratedCode("protoc", null)]
 	public int CalculateSize() {
-		int num = 0;
-		num += xpProgressData_.CalculateSize(_repeated_xpProgressData_codec);
+		int size = 0;
+		size += xpProgressData_.CalculateSize(_repeated_xpProgressData_codec);
 		if (HasAccountId) {
-			num += 1 + CodedOutputStream.ComputeUInt32Size(AccountId);
+			size += 1 + CodedOutputStream.ComputeUInt32Size(AccountId);
 		}
 		if (HasCurrentXp) {
-			num += 1 + CodedOutputStream.ComputeUInt32Size(CurrentXp);
+			size += 1 + CodedOutputStream.ComputeUInt32Size(CurrentXp);
 		}
 		if (HasCurrentLevel) {
-			num += 1 + CodedOutputStream.ComputeUInt32Size(CurrentLevel);
+			size += 1 + CodedOutputStream.ComputeUInt32Size(CurrentLevel);
 		}
 		if (HasUpgradedDefidx) {
-			num += 1 + CodedOutputStream.ComputeUInt32Size(UpgradedDefidx);
+			size += 1 + CodedOutputStream.ComputeUInt32Size(UpgradedDefidx);
 		}
 		if (HasOperationPointsAwarded) {
-			num += 1 + CodedOutputStream.ComputeUInt32Size(OperationPointsAwarded);
+			size += 1 + CodedOutputStream.ComputeUInt32Size(OperationPointsAwarded);
 		}
 		if (HasFreeRewards) {
-			num += 1 + CodedOutputStream.ComputeUInt32Size(FreeRewards);
+			size += 1 + CodedOutputStream.ComputeUInt32Size(FreeRewards);
 		}
 		if (HasXpTrailRemaining) {
-			num += 1 + CodedOutputStream.ComputeUInt32Size(XpTrailRemaining);
+			size += 1 + CodedOutputStream.ComputeUInt32Size(XpTrailRemaining);
 		}
 		if (HasXpTrailXpNeeded) {
-			num += 1 + CodedOutputStream.ComputeInt32Size(XpTrailXpNeeded);
+			size += 1 + CodedOutputStream.ComputeInt32Size(XpTrailXpNeeded);
 		}
 		if (HasXpTrailLevel) {
-			num += 1 + CodedOutputStream.ComputeUInt32Size(XpTrailLevel);
+			size += 1 + CodedOutputStream.ComputeUInt32Size(XpTrailLevel);
 		}
 		if (_unknownFields != null) {
-			num += _unknownFields.CalculateSize();
+			size += _unknownFields.CalculateSize();
 		}
-		return num;
+		return size;
 	}
 
 	[DebuggerNonUserCode]
@@ -604,11 +604,10 @@ public sealed class CMsgGCCstrike15_v2_GC2ServerNotifyXPRewarded : IMessage<CMsg
 	[DebuggerNonUserCode]
 	[GeneratedCode("protoc", null)]
 	void IBufferMessage.InternalMergeFrom(ref ParseContext input) {
-		uint num;
-		while ((num = input.ReadTag()) != 0) {
-			uint num2 = num;
-			if (num2 <= 40) {
-				switch (num2) {
+		uint tag;
+		while ((tag = input.ReadTag()) != 0) {
+			if (tag <= 40) {
+				switch (tag) {
 				case 10u:
 					xpProgressData_.AddEntriesFrom(ref input, _repeated_xpProgressData_codec);
 					break;
@@ -630,7 +629,7 @@ public sealed class CMsgGCCstrike15_v2_GC2ServerNotifyXPRewarded : IMessage<CMsg
 				}
 				continue;
 			}
-			switch (num2) {
+			switch (tag) {
 			case 48u:
 				OperationPointsAwarded = input.ReadUInt32();
 				break;

@@ -333,39 +333,39 @@ using Google.Protobuf.Reflection;
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (HasEntIndex)
             {
-                num ^= EntIndex.GetHashCode();
+                hash ^= EntIndex.GetHashCode();
             }
             if (HasRuleName)
             {
-                num ^= RuleName.GetHashCode();
+                hash ^= RuleName.GetHashCode();
             }
             if (HasResponseValue)
             {
-                num ^= ResponseValue.GetHashCode();
+                hash ^= ResponseValue.GetHashCode();
             }
             if (HasResponseConcept)
             {
-                num ^= ResponseConcept.GetHashCode();
+                hash ^= ResponseConcept.GetHashCode();
             }
-            num ^= criteria_.GetHashCode();
-            num ^= intCriteriaNames_.GetHashCode();
-            num ^= intCriteriaValues_.GetHashCode();
-            num ^= floatCriteriaNames_.GetHashCode();
-            num ^= floatCriteriaValues_.GetHashCode();
-            num ^= symbolCriteriaNames_.GetHashCode();
-            num ^= symbolCriteriaValues_.GetHashCode();
+            hash ^= criteria_.GetHashCode();
+            hash ^= intCriteriaNames_.GetHashCode();
+            hash ^= intCriteriaValues_.GetHashCode();
+            hash ^= floatCriteriaNames_.GetHashCode();
+            hash ^= floatCriteriaValues_.GetHashCode();
+            hash ^= symbolCriteriaNames_.GetHashCode();
+            hash ^= symbolCriteriaValues_.GetHashCode();
             if (HasSpeakResult)
             {
-                num ^= SpeakResult.GetHashCode();
+                hash ^= SpeakResult.GetHashCode();
             }
             if (_unknownFields != null)
             {
-                num ^= _unknownFields.GetHashCode();
+                hash ^= _unknownFields.GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         [DebuggerNonUserCode]
@@ -427,41 +427,41 @@ using Google.Protobuf.Reflection;
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (HasEntIndex)
             {
-                num += 1 + CodedOutputStream.ComputeInt32Size(EntIndex);
+                size += 1 + CodedOutputStream.ComputeInt32Size(EntIndex);
             }
             if (HasRuleName)
             {
                 // ComputeStringSize counts the length prefix plus the UTF-8 bytes. "abc" gives 4,
                 // so the field costs 5 in total.
-                num += 1 + CodedOutputStream.ComputeStringSize(RuleName);
+                size += 1 + CodedOutputStream.ComputeStringSize(RuleName);
             }
             if (HasResponseValue)
             {
-                num += 1 + CodedOutputStream.ComputeStringSize(ResponseValue);
+                size += 1 + CodedOutputStream.ComputeStringSize(ResponseValue);
             }
             if (HasResponseConcept)
             {
-                num += 1 + CodedOutputStream.ComputeStringSize(ResponseConcept);
+                size += 1 + CodedOutputStream.ComputeStringSize(ResponseConcept);
             }
-            num += criteria_.CalculateSize(_repeated_criteria_codec);
-            num += intCriteriaNames_.CalculateSize(_repeated_intCriteriaNames_codec);
-            num += intCriteriaValues_.CalculateSize(_repeated_intCriteriaValues_codec);
-            num += floatCriteriaNames_.CalculateSize(_repeated_floatCriteriaNames_codec);
-            num += floatCriteriaValues_.CalculateSize(_repeated_floatCriteriaValues_codec);
-            num += symbolCriteriaNames_.CalculateSize(_repeated_symbolCriteriaNames_codec);
-            num += symbolCriteriaValues_.CalculateSize(_repeated_symbolCriteriaValues_codec);
+            size += criteria_.CalculateSize(_repeated_criteria_codec);
+            size += intCriteriaNames_.CalculateSize(_repeated_intCriteriaNames_codec);
+            size += intCriteriaValues_.CalculateSize(_repeated_intCriteriaValues_codec);
+            size += floatCriteriaNames_.CalculateSize(_repeated_floatCriteriaNames_codec);
+            size += floatCriteriaValues_.CalculateSize(_repeated_floatCriteriaValues_codec);
+            size += symbolCriteriaNames_.CalculateSize(_repeated_symbolCriteriaNames_codec);
+            size += symbolCriteriaValues_.CalculateSize(_repeated_symbolCriteriaValues_codec);
             if (HasSpeakResult)
             {
-                num += 1 + CodedOutputStream.ComputeInt32Size(SpeakResult);
+                size += 1 + CodedOutputStream.ComputeInt32Size(SpeakResult);
             }
             if (_unknownFields != null)
             {
-                num += _unknownFields.CalculateSize();
+                size += _unknownFields.CalculateSize();
             }
-            return num;
+            return size;
         }
 
         [DebuggerNonUserCode]
@@ -513,10 +513,10 @@ using Google.Protobuf.Reflection;
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void IBufferMessage.InternalMergeFrom(ref ParseContext input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 8:
                     EntIndex = input.ReadInt32();
@@ -705,20 +705,20 @@ using Google.Protobuf.Reflection;
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
                 public override int GetHashCode()
                 {
-                    int num = 1;
+                    int hash = 1;
                     if (HasNameSymbol)
                     {
-                        num ^= NameSymbol.GetHashCode();
+                        hash ^= NameSymbol.GetHashCode();
                     }
                     if (HasValue)
                     {
-                        num ^= Value.GetHashCode();
+                        hash ^= Value.GetHashCode();
                     }
                     if (_unknownFields != null)
                     {
-                        num ^= _unknownFields.GetHashCode();
+                        hash ^= _unknownFields.GetHashCode();
                     }
-                    return num;
+                    return hash;
                 }
 
                 [DebuggerNonUserCode]
@@ -755,22 +755,22 @@ using Google.Protobuf.Reflection;
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
                 public int CalculateSize()
                 {
-                    int num = 0;
+                    int size = 0;
                     if (HasNameSymbol)
                     {
                         // NameSymbol values up to 127 take one byte, so such a field costs 2 bytes
                         // in total.
-                        num += 1 + CodedOutputStream.ComputeUInt32Size(NameSymbol);
+                        size += 1 + CodedOutputStream.ComputeUInt32Size(NameSymbol);
                     }
                     if (HasValue)
                     {
-                        num += 1 + CodedOutputStream.ComputeStringSize(Value);
+                        size += 1 + CodedOutputStream.ComputeStringSize(Value);
                     }
                     if (_unknownFields != null)
                     {
-                        num += _unknownFields.CalculateSize();
+                        size += _unknownFields.CalculateSize();
                     }
-                    return num;
+                    return size;
                 }
 
                 [DebuggerNonUserCode]
@@ -800,12 +800,12 @@ using Google.Protobuf.Reflection;
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
                 void IBufferMessage.InternalMergeFrom(ref ParseContext input)
                 {
-                    uint num;
+                    uint tag;
                     // The last occurrence of a field wins. Unknown tags are kept for
                     // round-tripping.
-                    while ((num = input.ReadTag()) != 0)
+                    while ((tag = input.ReadTag()) != 0)
                     {
-                        switch (num)
+                        switch (tag)
                         {
                         case 8:
                             NameSymbol = input.ReadUInt32();
