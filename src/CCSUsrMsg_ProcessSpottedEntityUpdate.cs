@@ -1,13 +1,5 @@
 #pragma warning disable CS0169, CS0649, CS0108, CS0162
 using System;
-using System.Collections.Concurrent;
-using System.Collections.Immutable;
-using System.ComponentModel;
-using System.Linq.Expressions;
-using System.Numerics;
-using System.Text.Json;
-using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Metadata;
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
