@@ -14,8 +14,7 @@ public static class LoadableExtensions
     /// </summary>
     public static void LoadAllLoadable(this IServiceProvider services)
     {
-        var loadables = services.GetServices<ILoadable>();
-        foreach (var loadable in loadables)
+        foreach (var loadable in services.GetServices<ILoadable>())
         {
             loadable.Load();
         }
@@ -28,8 +27,7 @@ public static class LoadableExtensions
     {
         // Shutdown resolves the set again rather than reusing the loaded instances, so transient
         // registrations get new ones.
-        var loadables = services.GetServices<ILoadable>();
-        foreach (var loadable in loadables)
+        foreach (var loadable in services.GetServices<ILoadable>())
         {
             loadable.Shutdown();
         }
